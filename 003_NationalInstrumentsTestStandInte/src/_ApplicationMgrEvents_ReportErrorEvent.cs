@@ -1,0 +1,19 @@
+namespace NationalInstruments.TestStand.Interop.UI.Ax
+{
+
+    /// <summary>
+    /// Argument object pairing an error code with its message for handlers to report.
+    /// </summary>
+    public class _ApplicationMgrEvents_ReportErrorEvent
+    {
+        public int errorCode;
+        public string errorMessage;
+
+        public _ApplicationMgrEvents_ReportErrorEvent(int errorCode, string errorMessage)
+        {
+            this.errorCode =errorCode;
+            this.errorMessage =errorMessage;
+        }
+    } 
+
+}

@@ -1,0 +1,17 @@
+namespace NationalInstruments.TestStand.Interop.UI.Ax
+{
+
+    /// <summary>
+    /// Carries only the path, since the file object is closed by now.
+    /// </summary>
+    public class _ApplicationMgrEvents_SequenceFileClosedEvent
+    {
+        public string pathName;
+
+        public _ApplicationMgrEvents_SequenceFileClosedEvent(string pathName)
+        {
+            this.pathName =pathName;
+        }
+    } 
+
+}

@@ -1,0 +1,17 @@
+namespace NationalInstruments.TestStand.Interop.UI.Ax
+{
+
+    /// <summary>
+    /// Argument object carrying the user who is now the current user.
+    /// </summary>
+    public class _ApplicationMgrEvents_UserChangedEvent
+    {
+        public NationalInstruments.TestStand.Interop.API.User user;
+
+        public _ApplicationMgrEvents_UserChangedEvent(NationalInstruments.TestStand.Interop.API.User user)
+        {
+            this.user =user;
+        }
+    } 
+
+}

@@ -1,0 +1,21 @@
+namespace NationalInstruments.TestStand.Interop.UI.Ax
+{
+	using System.Windows.Forms ;
+
+
+	/// <summary>
+	/// Carries one ConnectionActivity callback from the list bar, with the page index it came with.
+	/// </summary>
+	public	class	_ListBarEvents_ConnectionActivityEvent
+	{	
+		public	ConnectionActivityTypes	activity	;
+		public	int	pageIndex	;
+
+		public _ListBarEvents_ConnectionActivityEvent	(	ConnectionActivityTypes	activity, int	pageIndex)
+		{
+			this.activity	=	activity;
+			this.pageIndex	=	pageIndex;
+		}
+        
+	}
+}

@@ -1,0 +1,19 @@
+namespace NationalInstruments.TestStand.Interop.UI.Ax
+{
+	using System.Windows.Forms;
+
+	/// <summary>
+	/// The activity kind from the status bar's ConnectionActivity callback; unlike the list bar's
+	/// version, it has no page index.
+	/// </summary>
+	public	class	_StatusBarEvents_ConnectionActivityEvent
+	{	
+		public	ConnectionActivityTypes	activity;
+        
+		public _StatusBarEvents_ConnectionActivityEvent(ConnectionActivityTypes activity)
+		{
+			this.activity = activity;
+		}
+
+	}
+}

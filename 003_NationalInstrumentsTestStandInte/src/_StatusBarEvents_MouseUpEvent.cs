@@ -1,0 +1,23 @@
+namespace NationalInstruments.TestStand.Interop.UI.Ax
+{
+	using System.Windows.Forms;
+	
+	/// <summary>
+	/// Arguments from the status bar's MouseUp callback, copied as the control sent them.
+	/// </summary>
+	public	class	_StatusBarEvents_MouseUpEvent
+	{	
+		public short	btn;
+		public	short	shift;
+		public	int		x;
+		public	int		y;
+        
+		public _StatusBarEvents_MouseUpEvent(short btn , short shift , int x , int y)
+		{
+			this.btn = btn;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+}
