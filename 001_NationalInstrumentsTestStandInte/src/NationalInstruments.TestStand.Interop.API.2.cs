@@ -2154,5 +2154,8 @@ namespace NationalInstruments.TestStand.Interop.API {
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispId(1131)]
         public virtual extern NationalInstruments.TestStand.Interop.API.Execution GetExecution([System.Runtime.InteropServices.In()] int ExecutionId);
+
+        /// <summary> <para>Occurs when the engine posts a UI message.</para>  </summary>
+        public virtual extern event NationalInstruments.TestStand.Interop.API._TEEngineEvents_UIMessageEventEventHandler UIMessageEvent;
     }
 }

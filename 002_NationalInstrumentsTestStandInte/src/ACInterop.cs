@@ -447,6 +447,27 @@ namespace NationalInstruments.TestStand.Interop.UI
         }
 
         /// <summary>
+        /// Closes the connection: unadvises every sink still attached and releases the connection
+        /// point. Both fields are null afterwards, so a second run does nothing.
+        /// </summary>
+        ~_ListBoxEvents_EventProvider()
+        {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_ListBoxEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        /// <summary>
         /// Runs under the caller's lock, only when no connection is held. The GUID built from the
         /// byte table is the IID of the outgoing interface whose connection point is requested. If
         /// FindConnectionPoint throws, both fields stay null and the next add_ call tries again.

@@ -49,5 +49,22 @@ namespace NationalInstruments.TestStand.Interop.UI {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(12)]
         public virtual extern void Localize([In] [MarshalAs(UnmanagedType.BStr)] string sectionName);
+
+        public virtual extern void add_Click(_ButtonEvents_ClickEventHandler handler);
+        public virtual extern void remove_Click(_ButtonEvents_ClickEventHandler handler);
+        public virtual extern void add_KeyDown(_ButtonEvents_KeyDownEventHandler handler);
+        public virtual extern void remove_KeyDown(_ButtonEvents_KeyDownEventHandler handler);
+        public virtual extern void add_KeyPress(_ButtonEvents_KeyPressEventHandler handler);
+        public virtual extern void remove_KeyPress(_ButtonEvents_KeyPressEventHandler handler);
+        public virtual extern void add_KeyUp(_ButtonEvents_KeyUpEventHandler handler);
+        public virtual extern void remove_KeyUp(_ButtonEvents_KeyUpEventHandler handler);
+        public virtual extern void add_MouseDown(_ButtonEvents_MouseDownEventHandler handler);
+        public virtual extern void remove_MouseDown(_ButtonEvents_MouseDownEventHandler handler);
+        public virtual extern void add_MouseMove(_ButtonEvents_MouseMoveEventHandler handler);
+        public virtual extern void remove_MouseMove(_ButtonEvents_MouseMoveEventHandler handler);
+        public virtual extern void add_MouseUp(_ButtonEvents_MouseUpEventHandler handler);
+        public virtual extern void remove_MouseUp(_ButtonEvents_MouseUpEventHandler handler);
+        public virtual extern void add_ConnectionActivity(_ButtonEvents_ConnectionActivityEventHandler handler);
+        public virtual extern void remove_ConnectionActivity(_ButtonEvents_ConnectionActivityEventHandler handler);
     }
 }

@@ -37,5 +37,22 @@ namespace NationalInstruments.TestStand.Interop.UI {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(21)]
         public virtual extern void Localize([In] [MarshalAs(UnmanagedType.BStr)] string sectionName);
+
+        public virtual extern void add_Click(_CheckBoxEvents_ClickEventHandler handler);
+        public virtual extern void remove_Click(_CheckBoxEvents_ClickEventHandler handler);
+        public virtual extern void add_KeyDown(_CheckBoxEvents_KeyDownEventHandler handler);
+        public virtual extern void remove_KeyDown(_CheckBoxEvents_KeyDownEventHandler handler);
+        public virtual extern void add_KeyPress(_CheckBoxEvents_KeyPressEventHandler handler);
+        public virtual extern void remove_KeyPress(_CheckBoxEvents_KeyPressEventHandler handler);
+        public virtual extern void add_KeyUp(_CheckBoxEvents_KeyUpEventHandler handler);
+        public virtual extern void remove_KeyUp(_CheckBoxEvents_KeyUpEventHandler handler);
+        public virtual extern void add_MouseDown(_CheckBoxEvents_MouseDownEventHandler handler);
+        public virtual extern void remove_MouseDown(_CheckBoxEvents_MouseDownEventHandler handler);
+        public virtual extern void add_MouseMove(_CheckBoxEvents_MouseMoveEventHandler handler);
+        public virtual extern void remove_MouseMove(_CheckBoxEvents_MouseMoveEventHandler handler);
+        public virtual extern void add_MouseUp(_CheckBoxEvents_MouseUpEventHandler handler);
+        public virtual extern void remove_MouseUp(_CheckBoxEvents_MouseUpEventHandler handler);
+        public virtual extern void add_ConnectionActivity(_CheckBoxEvents_ConnectionActivityEventHandler handler);
+        public virtual extern void remove_ConnectionActivity(_CheckBoxEvents_ConnectionActivityEventHandler handler);
     }
 }

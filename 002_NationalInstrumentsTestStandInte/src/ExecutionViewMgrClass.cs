@@ -102,5 +102,32 @@ namespace NationalInstruments.TestStand.Interop.UI
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1c)]
         public virtual extern Support.VariablesConnection ConnectVariables([In, MarshalAs(UnmanagedType.IDispatch)] object uiObj);
+
+        public virtual extern void add_ExecutionChanged(_ExecutionViewMgrEvents_ExecutionChangedEventHandler handler);
+        public virtual extern void remove_ExecutionChanged(_ExecutionViewMgrEvents_ExecutionChangedEventHandler handler);
+        public virtual extern void add_RunStateChanged(_ExecutionViewMgrEvents_RunStateChangedEventHandler handler);
+        public virtual extern void remove_RunStateChanged(_ExecutionViewMgrEvents_RunStateChangedEventHandler handler);
+        public virtual extern void add_EndExecution(_ExecutionViewMgrEvents_EndExecutionEventHandler handler);
+        public virtual extern void remove_EndExecution(_ExecutionViewMgrEvents_EndExecutionEventHandler handler);
+        public virtual extern void add_TerminationStateChanged(_ExecutionViewMgrEvents_TerminationStateChangedEventHandler handler);
+        public virtual extern void remove_TerminationStateChanged(_ExecutionViewMgrEvents_TerminationStateChangedEventHandler handler);
+        public virtual extern void add_SelectionChanged(_ExecutionViewMgrEvents_SelectionChangedEventHandler handler);
+        public virtual extern void remove_SelectionChanged(_ExecutionViewMgrEvents_SelectionChangedEventHandler handler);
+        public virtual extern void add_UserMessage(_ExecutionViewMgrEvents_UserMessageEventHandler handler);
+        public virtual extern void remove_UserMessage(_ExecutionViewMgrEvents_UserMessageEventHandler handler);
+        public virtual extern void add_RefreshWindow(_ExecutionViewMgrEvents_RefreshWindowEventHandler handler);
+        public virtual extern void remove_RefreshWindow(_ExecutionViewMgrEvents_RefreshWindowEventHandler handler);
+        public virtual extern void add_Break(_ExecutionViewMgrEvents_BreakEventHandler handler);
+        public virtual extern void remove_Break(_ExecutionViewMgrEvents_BreakEventHandler handler);
+        public virtual extern void add_Trace(_ExecutionViewMgrEvents_TraceEventHandler handler);
+        public virtual extern void remove_Trace(_ExecutionViewMgrEvents_TraceEventHandler handler);
+        public virtual extern void add_DisplayReport(_ExecutionViewMgrEvents_DisplayReportEventHandler handler);
+        public virtual extern void remove_DisplayReport(_ExecutionViewMgrEvents_DisplayReportEventHandler handler);
+        public virtual extern void add_ContextChanged(_ExecutionViewMgrEvents_ContextChangedEventHandler handler);
+        public virtual extern void remove_ContextChanged(_ExecutionViewMgrEvents_ContextChangedEventHandler handler);
+        public virtual extern void add_ThreadChanged(_ExecutionViewMgrEvents_ThreadChangedEventHandler handler);
+        public virtual extern void remove_ThreadChanged(_ExecutionViewMgrEvents_ThreadChangedEventHandler handler);
+        public virtual extern void add_PropertyObjectSelectionChanged(_ExecutionViewMgrEvents_PropertyObjectSelectionChangedEventHandler handler);
+        public virtual extern void remove_PropertyObjectSelectionChanged(_ExecutionViewMgrEvents_PropertyObjectSelectionChangedEventHandler handler);
     }
 }

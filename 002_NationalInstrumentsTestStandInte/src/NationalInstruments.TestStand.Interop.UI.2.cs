@@ -436,6 +436,21 @@ namespace NationalInstruments.TestStand.Interop.UI
 		[return: MarshalAs(UnmanagedType.BStr)]
 		[DispId(11)]
 		public virtual extern string GetItemText([In] int itemIdx);
+
+		public virtual extern void add_Click(_ComboBoxEvents_ClickEventHandler handler);
+		public virtual extern void remove_Click(_ComboBoxEvents_ClickEventHandler handler);
+		public virtual extern void add_KeyDown(_ComboBoxEvents_KeyDownEventHandler handler);
+		public virtual extern void remove_KeyDown(_ComboBoxEvents_KeyDownEventHandler handler);
+		public virtual extern void add_KeyPress(_ComboBoxEvents_KeyPressEventHandler handler);
+		public virtual extern void remove_KeyPress(_ComboBoxEvents_KeyPressEventHandler handler);
+		public virtual extern void add_KeyUp(_ComboBoxEvents_KeyUpEventHandler handler);
+		public virtual extern void remove_KeyUp(_ComboBoxEvents_KeyUpEventHandler handler);
+		public virtual extern void add_Change(_ComboBoxEvents_ChangeEventHandler handler);
+		public virtual extern void remove_Change(_ComboBoxEvents_ChangeEventHandler handler);
+		public virtual extern void add_DropDown(_ComboBoxEvents_DropDownEventHandler handler);
+		public virtual extern void remove_DropDown(_ComboBoxEvents_DropDownEventHandler handler);
+		public virtual extern void add_ConnectionActivity(_ComboBoxEvents_ConnectionActivityEventHandler handler);
+		public virtual extern void remove_ConnectionActivity(_ComboBoxEvents_ConnectionActivityEventHandler handler);
 	}
 
 	/// <summary>

@@ -129,6 +129,21 @@ namespace NationalInstruments.TestStand.Interop.UI
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern NationalInstruments.TestStand.Interop.UI.Support.InsertionPaletteConnection ConnectInsertionPalette([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object uiObj);
+
+        public virtual extern void add_SequenceFileChanged(_SequenceFileViewMgrEvents_SequenceFileChangedEventHandler handler);
+        public virtual extern void remove_SequenceFileChanged(_SequenceFileViewMgrEvents_SequenceFileChangedEventHandler handler);
+        public virtual extern void add_SelectionChanged(_SequenceFileViewMgrEvents_SelectionChangedEventHandler handler);
+        public virtual extern void remove_SelectionChanged(_SequenceFileViewMgrEvents_SelectionChangedEventHandler handler);
+        public virtual extern void add_SequenceChanged(_SequenceFileViewMgrEvents_SequenceChangedEventHandler handler);
+        public virtual extern void remove_SequenceChanged(_SequenceFileViewMgrEvents_SequenceChangedEventHandler handler);
+        public virtual extern void add_StepGroupChanged(_SequenceFileViewMgrEvents_StepGroupChangedEventHandler handler);
+        public virtual extern void remove_StepGroupChanged(_SequenceFileViewMgrEvents_StepGroupChangedEventHandler handler);
+        public virtual extern void add_RefreshWindow(_SequenceFileViewMgrEvents_RefreshWindowEventHandler handler);
+        public virtual extern void remove_RefreshWindow(_SequenceFileViewMgrEvents_RefreshWindowEventHandler handler);
+        public virtual extern void add_SequenceSelectionChanged(_SequenceFileViewMgrEvents_SequenceSelectionChangedEventHandler handler);
+        public virtual extern void remove_SequenceSelectionChanged(_SequenceFileViewMgrEvents_SequenceSelectionChangedEventHandler handler);
+        public virtual extern void add_PropertyObjectSelectionChanged(_SequenceFileViewMgrEvents_PropertyObjectSelectionChangedEventHandler handler);
+        public virtual extern void remove_PropertyObjectSelectionChanged(_SequenceFileViewMgrEvents_PropertyObjectSelectionChangedEventHandler handler);
     }
     
     /// <summary>
@@ -511,5 +526,16 @@ namespace NationalInstruments.TestStand.Interop.UI
         [System.Runtime.InteropServices.DispIdAttribute(48)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void EndUpdate();
+
+        public virtual extern event _SequenceViewEvents_CursorMovedEventHandler CursorMoved;
+        public virtual extern event _SequenceViewEvents_ColumnResizedEventHandler ColumnResized;
+        public virtual extern event _SequenceViewEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event _SequenceViewEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event _SequenceViewEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event _SequenceViewEvents_MouseUpEventHandler MouseUp;
+        public virtual extern event _SequenceViewEvents_DblClickEventHandler DblClick;
+        public virtual extern event _SequenceViewEvents_CreateContextMenuEventHandler CreateContextMenu;
+        public virtual extern event _SequenceViewEvents_BorderDraggedEventHandler BorderDragged;
+        public virtual extern event _SequenceViewEvents_ConnectionActivityEventHandler ConnectionActivity;
     }
 }

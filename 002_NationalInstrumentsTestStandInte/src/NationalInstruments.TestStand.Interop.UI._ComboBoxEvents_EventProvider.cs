@@ -585,8 +585,38 @@ namespace NationalInstruments.TestStand.Interop.UI
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Closes the connection: unadvises every sink still attached and releases the connection
+        /// point. Both fields are null afterwards, so a second run does nothing.
+        /// </summary>
+        ~_ComboBoxEvents_EventProvider()
+        {
+            bool locked = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref locked);
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (NationalInstruments.TestStand.Interop.UI._ComboBoxEvents_SinkHelper temp_Object in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(temp_Object.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                if (locked)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
         }
     }
 }

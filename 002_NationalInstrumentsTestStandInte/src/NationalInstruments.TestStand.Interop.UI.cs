@@ -2581,10 +2581,31 @@ internal sealed partial class _ApplicationMgrEvents_EventProvider :
     /// </summary>
     public void Dispose()
     {
-        Finalize();
+        typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         // SuppressFinalize takes this object off the finalization queue, so the runtime does not
         // finalize it again after Dispose has run.
         System.GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// Closes the connection: unadvises every sink still attached and releases the connection
+    /// point. Both fields are null afterwards, so a second run does nothing.
+    /// </summary>
+    ~_ApplicationMgrEvents_EventProvider()
+    {
+        lock (this)
+        {
+            if (m_ConnectionPoint != null)
+            {
+                foreach (_ApplicationMgrEvents_SinkHelper EventSinkHelper in m_aEventSinkHelpers)
+                {
+                    m_ConnectionPoint.Unadvise(EventSinkHelper.m_dwCookie);
+                }
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
     }
 }
 }

@@ -1159,12 +1159,33 @@ namespace NationalInstruments.TestStand.Interop.UI {
         }
 
         /// <summary>
-        /// Calls Finalize directly, then SuppressFinalize so the garbage collector does not call it
-        /// a second time.
+        /// Calls Finalize through reflection, then SuppressFinalize so the garbage collector does not
+        /// call it a second time.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Closes the connection: unadvises every sink still attached and releases the connection
+        /// point. Both fields are null afterwards, so a second run does nothing.
+        /// </summary>
+        ~_ExpressionEditEvents_EventProvider() {
+            bool lockTaken = false;
+            try {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if (this.m_ConnectionPoint != null) {
+                    foreach (_ExpressionEditEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            } finally {
+                if (lockTaken) System.Threading.Monitor.Exit(this);
+            }
         }
     }
 }

@@ -371,8 +371,34 @@ namespace NationalInstruments.TestStand.Interop.UI
 		}
 		public void Dispose()
 		{ 
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Closes the connection: unadvises every sink still attached and releases the connection
+		/// point. Both fields are null afterwards, so a second run does nothing.
+		/// </summary>
+		~_StatusBarEvents_EventProvider()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_StatusBarEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
 		}
 	}
 	#endregion

@@ -43,6 +43,19 @@ namespace NationalInstruments.TestStand.Interop.UI
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(3)]
 		public virtual extern void Localize([In][MarshalAs(UnmanagedType.BStr)] string sectionName);
+
+		public virtual extern void add_Click(_LabelEvents_ClickEventHandler handler);
+		public virtual extern void remove_Click(_LabelEvents_ClickEventHandler handler);
+		public virtual extern void add_MouseDown(_LabelEvents_MouseDownEventHandler handler);
+		public virtual extern void remove_MouseDown(_LabelEvents_MouseDownEventHandler handler);
+		public virtual extern void add_MouseMove(_LabelEvents_MouseMoveEventHandler handler);
+		public virtual extern void remove_MouseMove(_LabelEvents_MouseMoveEventHandler handler);
+		public virtual extern void add_MouseUp(_LabelEvents_MouseUpEventHandler handler);
+		public virtual extern void remove_MouseUp(_LabelEvents_MouseUpEventHandler handler);
+		public virtual extern void add_Change(_LabelEvents_ChangeEventHandler handler);
+		public virtual extern void remove_Change(_LabelEvents_ChangeEventHandler handler);
+		public virtual extern void add_ConnectionActivity(_LabelEvents_ConnectionActivityEventHandler handler);
+		public virtual extern void remove_ConnectionActivity(_LabelEvents_ConnectionActivityEventHandler handler);
 	}
 
 	#endregion
@@ -77,6 +90,27 @@ namespace NationalInstruments.TestStand.Interop.UI
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(12)]
 		public virtual extern void Localize([In][MarshalAs(UnmanagedType.BStr)] string sectionName);
+
+		public virtual extern void add_CursorMoved(_ListBarEvents_CursorMovedEventHandler handler);
+		public virtual extern void remove_CursorMoved(_ListBarEvents_CursorMovedEventHandler handler);
+		public virtual extern void add_CurPageChanged(_ListBarEvents_CurPageChangedEventHandler handler);
+		public virtual extern void remove_CurPageChanged(_ListBarEvents_CurPageChangedEventHandler handler);
+		public virtual extern void add_KeyDown(_ListBarEvents_KeyDownEventHandler handler);
+		public virtual extern void remove_KeyDown(_ListBarEvents_KeyDownEventHandler handler);
+		public virtual extern void add_MouseMove(_ListBarEvents_MouseMoveEventHandler handler);
+		public virtual extern void remove_MouseMove(_ListBarEvents_MouseMoveEventHandler handler);
+		public virtual extern void add_MouseDown(_ListBarEvents_MouseDownEventHandler handler);
+		public virtual extern void remove_MouseDown(_ListBarEvents_MouseDownEventHandler handler);
+		public virtual extern void add_MouseUp(_ListBarEvents_MouseUpEventHandler handler);
+		public virtual extern void remove_MouseUp(_ListBarEvents_MouseUpEventHandler handler);
+		public virtual extern void add_DblClick(_ListBarEvents_DblClickEventHandler handler);
+		public virtual extern void remove_DblClick(_ListBarEvents_DblClickEventHandler handler);
+		public virtual extern void add_CreateContextMenu(_ListBarEvents_CreateContextMenuEventHandler handler);
+		public virtual extern void remove_CreateContextMenu(_ListBarEvents_CreateContextMenuEventHandler handler);
+		public virtual extern void add_BorderDragged(_ListBarEvents_BorderDraggedEventHandler handler);
+		public virtual extern void remove_BorderDragged(_ListBarEvents_BorderDraggedEventHandler handler);
+		public virtual extern void add_ConnectionActivity(_ListBarEvents_ConnectionActivityEventHandler handler);
+		public virtual extern void remove_ConnectionActivity(_ListBarEvents_ConnectionActivityEventHandler handler);
 	}
 
 	#endregion
@@ -115,6 +149,31 @@ namespace NationalInstruments.TestStand.Interop.UI
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(12)]
 		public virtual extern void EditLabel();
+
+		public virtual extern void add_BorderDragged(_ListBoxEvents_BorderDraggedEventHandler handler);
+		public virtual extern void remove_BorderDragged(_ListBoxEvents_BorderDraggedEventHandler handler);
+		public virtual extern void add_Click(_ListBoxEvents_ClickEventHandler handler);
+		public virtual extern void remove_Click(_ListBoxEvents_ClickEventHandler handler);
+		public virtual extern void add_ColumnsResized(_ListBoxEvents_ColumnsResizedEventHandler handler);
+		public virtual extern void remove_ColumnsResized(_ListBoxEvents_ColumnsResizedEventHandler handler);
+		public virtual extern void add_ConnectionActivity(_ListBoxEvents_ConnectionActivityEventHandler handler);
+		public virtual extern void remove_ConnectionActivity(_ListBoxEvents_ConnectionActivityEventHandler handler);
+		public virtual extern void add_CreateContextMenu(_ListBoxEvents_CreateContextMenuEventHandler handler);
+		public virtual extern void remove_CreateContextMenu(_ListBoxEvents_CreateContextMenuEventHandler handler);
+		public virtual extern void add_DblClick(_ListBoxEvents_DblClickEventHandler handler);
+		public virtual extern void remove_DblClick(_ListBoxEvents_DblClickEventHandler handler);
+		public virtual extern void add_KeyDown(_ListBoxEvents_KeyDownEventHandler handler);
+		public virtual extern void remove_KeyDown(_ListBoxEvents_KeyDownEventHandler handler);
+		public virtual extern void add_KeyPress(_ListBoxEvents_KeyPressEventHandler handler);
+		public virtual extern void remove_KeyPress(_ListBoxEvents_KeyPressEventHandler handler);
+		public virtual extern void add_KeyUp(_ListBoxEvents_KeyUpEventHandler handler);
+		public virtual extern void remove_KeyUp(_ListBoxEvents_KeyUpEventHandler handler);
+		public virtual extern void add_MouseDown(_ListBoxEvents_MouseDownEventHandler handler);
+		public virtual extern void remove_MouseDown(_ListBoxEvents_MouseDownEventHandler handler);
+		public virtual extern void add_MouseMove(_ListBoxEvents_MouseMoveEventHandler handler);
+		public virtual extern void remove_MouseMove(_ListBoxEvents_MouseMoveEventHandler handler);
+		public virtual extern void add_MouseUp(_ListBoxEvents_MouseUpEventHandler handler);
+		public virtual extern void remove_MouseUp(_ListBoxEvents_MouseUpEventHandler handler);
 	}
 
 	#endregion
@@ -166,6 +225,11 @@ namespace NationalInstruments.TestStand.Interop.UI
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(16)]
 		public virtual extern void UpdateFromFile([MarshalAs(UnmanagedType.BStr)] string fileName);
+
+		public virtual extern void add_BorderDragged(_ReportViewEvents_BorderDraggedEventHandler handler);
+		public virtual extern void remove_BorderDragged(_ReportViewEvents_BorderDraggedEventHandler handler);
+		public virtual extern void add_ConnectionActivity(_ReportViewEvents_ConnectionActivityEventHandler handler);
+		public virtual extern void remove_ConnectionActivity(_ReportViewEvents_ConnectionActivityEventHandler handler);
 	}
 
 	#endregion

@@ -513,10 +513,36 @@ namespace NationalInstruments.TestStand.Interop.UI
 		}
 		public void Dispose()
 		{ 
-			// Runs the cleanup in Finalize directly, then suppresses finalization so the garbage
+			// Runs the finalizer's cleanup now, then suppresses finalization so the garbage
 			// collector does not run it a second time.
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Closes the connection: unadvises every sink still attached and releases the connection
+		/// point. Both fields are null afterwards, so a second run does nothing.
+		/// </summary>
+		~_ButtonEvents_EventProvider()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_ButtonEvents_SinkHelper eventSink in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
 		}
 	}
 	#endregion

@@ -453,8 +453,29 @@ namespace NationalInstruments.TestStand.Interop.UI
         /// </summary>
         public void Dispose()
         {
-          Finalize();
+          typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
           GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Closes the connection: unadvises every sink still attached and releases the connection
+        /// point. Both fields are null afterwards, so a second run does nothing.
+        /// </summary>
+        ~_CheckBoxEvents_EventProvider()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_CheckBoxEvents_SinkHelper sh in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sh.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
         }
 
     }

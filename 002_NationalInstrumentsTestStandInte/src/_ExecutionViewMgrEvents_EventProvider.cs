@@ -909,5 +909,26 @@ namespace NationalInstruments.TestStand.Interop.UI
 			// This keeps the garbage collector from running that finalizer a second time.
 			System.GC.SuppressFinalize(this);
 		}
+
+		/// <summary>
+		/// Closes the connection: unadvises every sink still attached and releases the connection
+		/// point. Both fields are null afterwards, so a second run does nothing.
+		/// </summary>
+		~_ExecutionViewMgrEvents_EventProvider()
+		{
+			lock(this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_ExecutionViewMgrEvents_SinkHelper tempSinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+		}
 	}
 }

@@ -213,11 +213,12 @@ public sealed class _ExpressionEditEvents_SinkHelper : _ExpressionEditEvents
     }
 
     /// <summary>
-    /// handled goes to the delegate as out, so the handler must assign it and never sees the value
-    /// the control passed in. With no handler, every argument returns unchanged.
+    /// handled goes to the delegate as out, so the handler must assign it. With no handler,
+    /// handled returns false and every other argument returns unchanged.
     /// </summary>
-    public void BrowseExprDialogOpened(ref string expression, ref int left, ref int top, ref int flags, ref string title, ref bool handled)
+    public void BrowseExprDialogOpened(ref string expression, ref int left, ref int top, ref int flags, ref string title, out bool handled)
     {
+        handled = false;
         if (m_BrowseExprDialogOpenedDelegate != null)
         {
             m_BrowseExprDialogOpenedDelegate(ref expression, ref left, ref top, ref flags, ref title, out handled);

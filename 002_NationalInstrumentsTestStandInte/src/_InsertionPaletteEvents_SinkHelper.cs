@@ -320,8 +320,34 @@ namespace NationalInstruments.TestStand.Interop.UI
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Closes the connection: unadvises every sink still attached and releases the connection
+        /// point. Both fields are null afterwards, so a second run does nothing.
+        /// </summary>
+        ~_InsertionPaletteEvents_EventProvider()
+        {
+            try
+            {
+                global::System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_InsertionPaletteEvents_SinkHelper _sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(_sinkHelper.m_dwCookie);
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                global::System.Threading.Monitor.Exit(this);
+            }
         }
     }
 }

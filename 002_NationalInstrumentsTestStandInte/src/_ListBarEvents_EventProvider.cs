@@ -738,10 +738,31 @@ namespace NationalInstruments.TestStand.Interop.UI
         public void Dispose()
         {
             /* Release the managed/unmanaged resources */
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // The cleanup has just run through Finalize, so the finalizer is suppressed to keep it
             // from running a second time.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Closes the connection: unadvises every sink still attached and releases the connection
+        /// point. Both fields are null afterwards, so a second run does nothing.
+        /// </summary>
+        ~_ListBarEvents_EventProvider()
+        {
+            lock(this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_ListBarEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
         }
 
         #endregion

@@ -889,8 +889,38 @@ namespace NationalInstruments.TestStand.Interop.UI
         /// </summary>
         public void Dispose()
 		{
-			this.Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Closes the connection: unadvises every sink still attached and releases the connection
+		/// point. Both fields are null afterwards, so a second run does nothing.
+		/// </summary>
+		~_SequenceViewEvents_EventProvider()
+		{
+			bool flag = false;
+			try
+			{
+				Monitor.Enter(this, ref flag);
+				if (this.m_ConnectionPoint != null)
+				{
+					foreach (_SequenceViewEvents_SinkHelper sinkhelper in this.m_aEventSinkHelpers)
+					{
+						this.m_ConnectionPoint.Unadvise(sinkhelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				if (flag)
+				{
+					Monitor.Exit(this);
+				}
+			}
 		}
 	}
 }

@@ -48,5 +48,48 @@ namespace NationalInstruments.TestStand.Interop.UI
 		[DispId(40), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] 
 		public virtual extern NationalInstruments.TestStand.Interop.API.EvaluationTypes GetValidEvaluationTypes();
 		[DispId(41), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void SetValidEvaluationTypes([In, MarshalAs(UnmanagedType.Interface)] NationalInstruments.TestStand.Interop.API.EvaluationTypes val);
+
+		public virtual extern void add_Click(_ExpressionEditEvents_ClickEventHandler handler);
+		public virtual extern void remove_Click(_ExpressionEditEvents_ClickEventHandler handler);
+		public virtual extern void add_DblClick(_ExpressionEditEvents_DblClickEventHandler handler);
+		public virtual extern void remove_DblClick(_ExpressionEditEvents_DblClickEventHandler handler);
+		public virtual extern void add_KeyDown(_ExpressionEditEvents_KeyDownEventHandler handler);
+		public virtual extern void remove_KeyDown(_ExpressionEditEvents_KeyDownEventHandler handler);
+		public virtual extern void add_KeyPress(_ExpressionEditEvents_KeyPressEventHandler handler);
+		public virtual extern void remove_KeyPress(_ExpressionEditEvents_KeyPressEventHandler handler);
+		public virtual extern void add_KeyUp(_ExpressionEditEvents_KeyUpEventHandler handler);
+		public virtual extern void remove_KeyUp(_ExpressionEditEvents_KeyUpEventHandler handler);
+		public virtual extern void add_MouseDown(_ExpressionEditEvents_MouseDownEventHandler handler);
+		public virtual extern void remove_MouseDown(_ExpressionEditEvents_MouseDownEventHandler handler);
+		public virtual extern void add_MouseMove(_ExpressionEditEvents_MouseMoveEventHandler handler);
+		public virtual extern void remove_MouseMove(_ExpressionEditEvents_MouseMoveEventHandler handler);
+		public virtual extern void add_MouseUp(_ExpressionEditEvents_MouseUpEventHandler handler);
+		public virtual extern void remove_MouseUp(_ExpressionEditEvents_MouseUpEventHandler handler);
+		public virtual extern void add_Change(_ExpressionEditEvents_ChangeEventHandler handler);
+		public virtual extern void remove_Change(_ExpressionEditEvents_ChangeEventHandler handler);
+		public virtual extern void add_SelChange(_ExpressionEditEvents_SelChangeEventHandler handler);
+		public virtual extern void remove_SelChange(_ExpressionEditEvents_SelChangeEventHandler handler);
+		public virtual extern void add_BrowseExprDialogClosed(_ExpressionEditEvents_BrowseExprDialogClosedEventHandler handler);
+		public virtual extern void remove_BrowseExprDialogClosed(_ExpressionEditEvents_BrowseExprDialogClosedEventHandler handler);
+		public virtual extern void add_BorderDragged(_ExpressionEditEvents_BorderDraggedEventHandler handler);
+		public virtual extern void remove_BorderDragged(_ExpressionEditEvents_BorderDraggedEventHandler handler);
+		public virtual extern void add_ButtonClick(_ExpressionEditEvents_ButtonClickEventHandler handler);
+		public virtual extern void remove_ButtonClick(_ExpressionEditEvents_ButtonClickEventHandler handler);
+		public virtual extern void add_DropDown(_ExpressionEditEvents_DropDownEventHandler handler);
+		public virtual extern void remove_DropDown(_ExpressionEditEvents_DropDownEventHandler handler);
+		public virtual extern void add_InsertComboBoxItem(_ExpressionEditEvents_InsertComboBoxItemEventHandler handler);
+		public virtual extern void remove_InsertComboBoxItem(_ExpressionEditEvents_InsertComboBoxItemEventHandler handler);
+		public virtual extern void add_CreateContextMenu(_ExpressionEditEvents_CreateContextMenuEventHandler handler);
+		public virtual extern void remove_CreateContextMenu(_ExpressionEditEvents_CreateContextMenuEventHandler handler);
+		public virtual extern void add_ContextMenuItemClick(_ExpressionEditEvents_ContextMenuItemClickEventHandler handler);
+		public virtual extern void remove_ContextMenuItemClick(_ExpressionEditEvents_ContextMenuItemClickEventHandler handler);
+		public virtual extern void add_ContextChanged(_ExpressionEditEvents_ContextChangedEventHandler handler);
+		public virtual extern void remove_ContextChanged(_ExpressionEditEvents_ContextChangedEventHandler handler);
+		public virtual extern void add_BrowseExprDialogOpened(_ExpressionEditEvents_BrowseExprDialogOpenedEventHandler handler);
+		public virtual extern void remove_BrowseExprDialogOpened(_ExpressionEditEvents_BrowseExprDialogOpenedEventHandler handler);
+		public virtual extern void add_ConnectionActivity(_ExpressionEditEvents_ConnectionActivityEventHandler handler);
+		public virtual extern void remove_ConnectionActivity(_ExpressionEditEvents_ConnectionActivityEventHandler handler);
+		public virtual extern void add_CheckExpression(_ExpressionEditEvents_CheckExpressionEventHandler handler);
+		public virtual extern void remove_CheckExpression(_ExpressionEditEvents_CheckExpressionEventHandler handler);
 	}
 }

@@ -162,6 +162,19 @@ namespace NationalInstruments.TestStand.Interop.UI
         [System.Runtime.InteropServices.DispId(7)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ShowPanes([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string panesList);
+
+        public virtual extern void add_MouseDown(_StatusBarEvents_MouseDownEventHandler handler);
+        public virtual extern void remove_MouseDown(_StatusBarEvents_MouseDownEventHandler handler);
+        public virtual extern void add_MouseMove(_StatusBarEvents_MouseMoveEventHandler handler);
+        public virtual extern void remove_MouseMove(_StatusBarEvents_MouseMoveEventHandler handler);
+        public virtual extern void add_MouseUp(_StatusBarEvents_MouseUpEventHandler handler);
+        public virtual extern void remove_MouseUp(_StatusBarEvents_MouseUpEventHandler handler);
+        public virtual extern void add_DblClick(_StatusBarEvents_DblClickEventHandler handler);
+        public virtual extern void remove_DblClick(_StatusBarEvents_DblClickEventHandler handler);
+        public virtual extern void add_Resized(_StatusBarEvents_ResizedEventHandler handler);
+        public virtual extern void remove_Resized(_StatusBarEvents_ResizedEventHandler handler);
+        public virtual extern void add_ConnectionActivity(_StatusBarEvents_ConnectionActivityEventHandler handler);
+        public virtual extern void remove_ConnectionActivity(_StatusBarEvents_ConnectionActivityEventHandler handler);
     }
 
     /// <summary>
