@@ -103,6 +103,38 @@ namespace NationalInstruments.TestStand.Interop.UI
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1c)]
         public virtual extern Support.VariablesConnection ConnectVariables([In, MarshalAs(UnmanagedType.IDispatch)] object uiObj);
 
+        /// <summary>
+        /// Extern properties of the interface, bound by DispId like the members above.
+        /// </summary>
+        [DispId(51)]
+        public virtual extern API.Execution Execution { [DispId(51), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(51), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(52)]
+        public virtual extern Support.ExecutionViewMgrConnections Connections { [DispId(52), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(53)]
+        public virtual extern API.ExecutionRunStates RunState { [DispId(53), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(54)]
+        public virtual extern API.ExecutionTerminationStates TerminationState { [DispId(54), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(55)]
+        public virtual extern EntryPoints ExecutionEntryPoints { [DispId(55), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(56)]
+        public virtual extern EntryPoints ConfigurationEntryPoints { [DispId(56), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(57)]
+        public virtual extern Support.SelectedSteps SelectedSteps { [DispId(57), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(58)]
+        public virtual extern API.SequenceContext SequenceContext { [DispId(58), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(58), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(59)]
+        public virtual extern API.Thread Thread { [DispId(59), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(59), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(60)]
+        public virtual extern bool ReplaceExecutionOnClose { [DispId(60), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(60), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(61)]
+        public virtual extern object ApplicationMgr { [DispId(61), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        [DispId(62)]
+        public virtual extern object UserData { [DispId(62), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; [DispId(62), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
+        [DispId(63)]
+        public virtual extern StepGroupModes StepGroupMode { [DispId(63), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(63), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(64)]
+        public virtual extern Support.SelectedPropertyObjects SelectedPropertyObjects { [DispId(64), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
         public virtual extern void add_ExecutionChanged(_ExecutionViewMgrEvents_ExecutionChangedEventHandler handler);
         public virtual extern void remove_ExecutionChanged(_ExecutionViewMgrEvents_ExecutionChangedEventHandler handler);
         public virtual extern void add_RunStateChanged(_ExecutionViewMgrEvents_RunStateChangedEventHandler handler);

@@ -1,5 +1,6 @@
 namespace NationalInstruments.TestStand.Interop.UI {
 
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using stdole;
 
@@ -30,5 +31,53 @@ namespace NationalInstruments.TestStand.Interop.UI {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetItemText([System.Runtime.InteropServices.InAttribute()] int itemIdx);
+
+        /// <summary>
+        /// Properties the Windows Forms wrapper gets and sets; DispIds are the wrapper's.
+        /// </summary>
+        [DispId(-514)]
+        bool Enabled { [DispId(-514), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-514), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(-521)]
+        MousePointerStyles MousePointer { [DispId(-521), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-521), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(-522), ComAliasName("stdole.IPictureDisp")]
+        stdole.IPictureDisp MouseIcon { [DispId(-522), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] get; [DispId(-522), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] set; }
+
+        [DispId(-512), ComAliasName("stdole.IFontDisp")]
+        stdole.IFontDisp Font { [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] get; [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] set; }
+
+        [DispId(-526)]
+        int ItemIndex { [DispId(-526), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-526), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(3)]
+        bool ReadOnly { [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(5)]
+        int HeightWithDropDown { [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(6)]
+        ComboBoxStyles Style { [DispId(6), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(6), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(7)]
+        int IconSize { [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(-515)]
+        int hWnd { [DispId(-515), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(8)]
+        FontSources FontSource { [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(9)]
+        int Count { [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(10)]
+        bool ScaleWithDPI { [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(12)]
+        bool ShowImages { [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(13)]
+        bool ToolTipVisible { [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
     }
 }

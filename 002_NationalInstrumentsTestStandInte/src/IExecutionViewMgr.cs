@@ -1,4 +1,5 @@
 namespace NationalInstruments.TestStand.Interop.UI {
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using NationalInstruments.TestStand.Interop.UI.Support;
     using NationalInstruments.TestStand.Interop.API;
@@ -177,5 +178,50 @@ namespace NationalInstruments.TestStand.Interop.UI {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         VariablesConnection ConnectVariables([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object uiObj);
+
+        /// <summary>
+        /// Properties the Windows Forms wrapper gets and sets; DispIds are the wrapper's.
+        /// </summary>
+        [DispId(51)]
+        API.Execution Execution { [DispId(51), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(51), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(52)]
+        Support.ExecutionViewMgrConnections Connections { [DispId(52), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(53)]
+        API.ExecutionRunStates RunState { [DispId(53), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(54)]
+        API.ExecutionTerminationStates TerminationState { [DispId(54), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(55)]
+        EntryPoints ExecutionEntryPoints { [DispId(55), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(56)]
+        EntryPoints ConfigurationEntryPoints { [DispId(56), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(57)]
+        Support.SelectedSteps SelectedSteps { [DispId(57), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(58)]
+        API.SequenceContext SequenceContext { [DispId(58), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(58), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(59)]
+        API.Thread Thread { [DispId(59), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(59), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(60)]
+        bool ReplaceExecutionOnClose { [DispId(60), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(60), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(61)]
+        object ApplicationMgr { [DispId(61), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+
+        [DispId(62)]
+        object UserData { [DispId(62), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; [DispId(62), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
+
+        [DispId(63)]
+        StepGroupModes StepGroupMode { [DispId(63), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(63), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(64)]
+        Support.SelectedPropertyObjects SelectedPropertyObjects { [DispId(64), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

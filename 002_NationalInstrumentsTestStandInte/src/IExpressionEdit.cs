@@ -1,4 +1,5 @@
 namespace NationalInstruments.TestStand.Interop.UI {
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using NationalInstruments.TestStand.Interop.API;
     using stdole;
@@ -84,5 +85,144 @@ namespace NationalInstruments.TestStand.Interop.UI {
         [System.Runtime.InteropServices.DispIdAttribute(41)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetValidEvaluationTypes([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] EvaluationTypes val);
+
+        /// <summary>
+        /// Properties the Windows Forms wrapper gets and sets; DispIds are the wrapper's.
+        /// Colours are OLE_COLOR values in a uint.
+        /// </summary>
+        [DispId(-501), ComAliasName("stdole.OLE_COLOR")]
+        uint BackColor { [DispId(-501), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(-501), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+
+        [DispId(1)]
+        Borders Borders { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(-514)]
+        bool Enabled { [DispId(-514), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-514), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(2)]
+        bool HideSelection { [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(-512), ComAliasName("stdole.IFontDisp")]
+        stdole.IFontDisp Font { [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] get; [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] set; }
+
+        [DispId(-515)]
+        int hWnd { [DispId(-515), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(3)]
+        bool ReadOnly { [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(-533)]
+        int MaxLength { [DispId(-533), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-533), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(-522), ComAliasName("stdole.IPictureDisp")]
+        stdole.IPictureDisp MouseIcon { [DispId(-522), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] get; [DispId(-522), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] set; }
+
+        [DispId(-521)]
+        MousePointerStyles MousePointer { [DispId(-521), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-521), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(-537)]
+        bool Multiline { [DispId(-537), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-537), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(-535)]
+        ScrollBars ScrollBars { [DispId(-535), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-535), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(-548)]
+        int SelLength { [DispId(-548), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-548), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(-547)]
+        int SelStart { [DispId(-547), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-547), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(-546)]
+        string SelText { [DispId(-546), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(-546), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(-517)]
+        string Text { [DispId(-517), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(-517), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(4)]
+        int TextLength { [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(5)]
+        BooleanOrPreference WantReturn { [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(-536)]
+        BooleanOrPreference WordWrap { [DispId(-536), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-536), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(8)]
+        API.Engine Engine { [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(9)]
+        API.PropertyObject Context { [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(10)]
+        bool AutoLocalize { [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(11)]
+        TextTypes TextType { [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(25)]
+        bool SyntaxHighlightingEnabled { [DispId(25), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(25), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(6)]
+        int FunctionTipHwnd { [DispId(6), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(7)]
+        int AutoCompletionHwnd { [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(12)]
+        bool AllowEmpty { [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(13)]
+        ErrorCheck ErrorCheck { [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(14)]
+        int RequiredTypes { [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(15)]
+        Support.Strings RequiredNamedTypes { [DispId(15), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(16)]
+        Support.Strings RequiredNamedTypeArrays { [DispId(16), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(20)]
+        string BrowseExprDialogTitle { [DispId(20), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(20), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(21)]
+        int BrowseExprDialogOptions { [DispId(21), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(21), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(26)]
+        FontSources FontSource { [DispId(26), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(26), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(27)]
+        bool ScaleWithDPI { [DispId(27), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(27), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(29)]
+        ExpressionEditButtons Buttons { [DispId(29), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(30)]
+        ExpressionEditStyles Style { [DispId(30), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(30), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(31)]
+        ExpressionEditComboBoxItems ComboBoxItems { [DispId(31), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(32)]
+        bool ShowDisplayNameWhenInactive { [DispId(32), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(32), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(33)]
+        int DropDownListHwnd { [DispId(33), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(34)]
+        string DisplayText { [DispId(34), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(34), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(35)]
+        bool DisplayFormattedValue { [DispId(35), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(35), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(36)]
+        string NumericFormat { [DispId(36), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(36), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(39)]
+        BooleanOrPreference AutomaticallyPrefixVariables { [DispId(39), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(39), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(42)]
+        bool ApplyDefaultStyle { [DispId(42), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(42), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
     }
 }

@@ -1,5 +1,7 @@
 namespace NationalInstruments.TestStand.Interop.UI
 {
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
 	
 	
 	/// <summary>
@@ -57,5 +59,39 @@ namespace NationalInstruments.TestStand.Interop.UI
 		[global::System.Runtime.InteropServices.DispIdAttribute(16)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void UpdateFromFile([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string fileName);
+
+		/// <summary>
+		/// Properties the Windows Forms wrapper gets and sets; DispIds are the wrapper's.
+		/// Colours are OLE_COLOR values in a uint.
+		/// </summary>
+		[DispId(7)]
+		bool ToolBarVisible { [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(8)]
+		bool LargeIcons { [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(9)]
+		ToolBarTextStyles ToolBarTextStyle { [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(10)]
+		int ButtonsVisible { [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(-512), ComAliasName("stdole.IFontDisp")]
+		stdole.IFontDisp TextReportFont { [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] get; [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] set; }
+
+		[DispId(11)]
+		FontSources TextReportFontSource { [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(12), ComAliasName("stdole.OLE_COLOR")]
+		uint TextReportColor { [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+
+		[DispId(13), ComAliasName("stdole.OLE_COLOR")]
+		uint TextReportBackColor { [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+
+		[DispId(14)]
+		bool ScaleWithDPI { [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(15)]
+		Borders Borders { [DispId(15), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 	}
 }

@@ -1,5 +1,7 @@
 namespace NationalInstruments.TestStand.Interop.UI
 {
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
 	
 	
 	/// <summary>
@@ -167,5 +169,50 @@ namespace NationalInstruments.TestStand.Interop.UI
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
 		global::NationalInstruments.TestStand.Interop.UI.Support.InsertionPaletteConnection ConnectInsertionPalette([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] object uiObj);
+
+		/// <summary>
+		/// Properties the Windows Forms wrapper gets and sets; DispIds are the wrapper's.
+		/// </summary>
+		[DispId(50)]
+		Support.SequenceFileViewMgrConnections Connections { [DispId(50), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(51)]
+		EntryPoints ExecutionEntryPoints { [DispId(51), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(52)]
+		API.SequenceFile SequenceFile { [DispId(52), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(52), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(53)]
+		API.Sequence Sequence { [DispId(53), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(53), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(54)]
+		API.StepGroups StepGroup { [DispId(54), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(54), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(55)]
+		EntryPoints ConfigurationEntryPoints { [DispId(55), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(56)]
+		Support.SelectedSteps SelectedSteps { [DispId(56), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(57)]
+		bool ReplaceSequenceFileOnClose { [DispId(57), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(57), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(58)]
+		object ApplicationMgr { [DispId(58), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+
+		[DispId(59)]
+		object UserData { [DispId(59), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; [DispId(59), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
+
+		[DispId(60)]
+		StepGroupModes StepGroupMode { [DispId(60), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(60), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(61)]
+		API.UndoStack UndoStack { [DispId(61), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(62)]
+		Support.SelectedSequences SelectedSequences { [DispId(62), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(63)]
+		Support.SelectedPropertyObjects SelectedPropertyObjects { [DispId(63), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 	}
 }

@@ -1,5 +1,7 @@
 namespace NationalInstruments.TestStand.Interop.UI
 {
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
 	
 	
 	/// <summary>
@@ -38,5 +40,35 @@ namespace NationalInstruments.TestStand.Interop.UI
 		[global::System.Runtime.InteropServices.DispIdAttribute(7)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void ShowPanes([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string panesList);
+
+		/// <summary>
+		/// Properties the Windows Forms wrapper gets and sets; DispIds are the wrapper's.
+		/// </summary>
+		[DispId(0)]
+		StatusBarPanes Panes { [DispId(0), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(-512), ComAliasName("stdole.IFontDisp")]
+		stdole.IFontDisp Font { [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] get; [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] set; }
+
+		[DispId(3)]
+		bool AutoSize { [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(4)]
+		bool ShowTopDivider { [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(-515)]
+		int hWnd { [DispId(-515), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(8)]
+		bool ShowResizingGrip { [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(9)]
+		int IconSize { [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(10)]
+		FontSources FontSource { [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(11)]
+		bool ScaleWithDPI { [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 	}
 }

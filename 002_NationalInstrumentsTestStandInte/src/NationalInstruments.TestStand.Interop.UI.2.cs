@@ -2,6 +2,7 @@ namespace NationalInstruments.TestStand.Interop.UI
 {
 	using System;
 	using System.Collections;
+	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	using System.Security;
 
@@ -436,6 +437,54 @@ namespace NationalInstruments.TestStand.Interop.UI
 		[return: MarshalAs(UnmanagedType.BStr)]
 		[DispId(11)]
 		public virtual extern string GetItemText([In] int itemIdx);
+
+		/// <summary>
+		/// Extern properties of the interface, bound by DispId like the members above.
+		/// </summary>
+		[DispId(-514)]
+		public virtual extern bool Enabled { [DispId(-514), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-514), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(-521)]
+		public virtual extern MousePointerStyles MousePointer { [DispId(-521), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-521), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(-522), ComAliasName("stdole.IPictureDisp")]
+		public virtual extern stdole.IPictureDisp MouseIcon { [DispId(-522), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] get; [DispId(-522), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] set; }
+
+		[DispId(-512), ComAliasName("stdole.IFontDisp")]
+		public virtual extern stdole.IFontDisp Font { [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] get; [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] set; }
+
+		[DispId(-526)]
+		public virtual extern int ItemIndex { [DispId(-526), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-526), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(3)]
+		public virtual extern bool ReadOnly { [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(5)]
+		public virtual extern int HeightWithDropDown { [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(6)]
+		public virtual extern ComboBoxStyles Style { [DispId(6), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(6), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(7)]
+		public virtual extern int IconSize { [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(-515)]
+		public virtual extern int hWnd { [DispId(-515), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(8)]
+		public virtual extern FontSources FontSource { [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(9)]
+		public virtual extern int Count { [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(10)]
+		public virtual extern bool ScaleWithDPI { [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(12)]
+		public virtual extern bool ShowImages { [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(13)]
+		public virtual extern bool ToolTipVisible { [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
 		public virtual extern void add_Click(_ComboBoxEvents_ClickEventHandler handler);
 		public virtual extern void remove_Click(_ComboBoxEvents_ClickEventHandler handler);

@@ -130,6 +130,51 @@ namespace NationalInstruments.TestStand.Interop.UI
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern NationalInstruments.TestStand.Interop.UI.Support.InsertionPaletteConnection ConnectInsertionPalette([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object uiObj);
 
+        /// <summary>
+        /// Extern properties of the interface, bound by DispId like the members above.
+        /// </summary>
+        [DispId(50)]
+        public virtual extern Support.SequenceFileViewMgrConnections Connections { [DispId(50), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(51)]
+        public virtual extern EntryPoints ExecutionEntryPoints { [DispId(51), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(52)]
+        public virtual extern API.SequenceFile SequenceFile { [DispId(52), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(52), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(53)]
+        public virtual extern API.Sequence Sequence { [DispId(53), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(53), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(54)]
+        public virtual extern API.StepGroups StepGroup { [DispId(54), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(54), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(55)]
+        public virtual extern EntryPoints ConfigurationEntryPoints { [DispId(55), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(56)]
+        public virtual extern Support.SelectedSteps SelectedSteps { [DispId(56), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(57)]
+        public virtual extern bool ReplaceSequenceFileOnClose { [DispId(57), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(57), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(58)]
+        public virtual extern object ApplicationMgr { [DispId(58), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+
+        [DispId(59)]
+        public virtual extern object UserData { [DispId(59), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; [DispId(59), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
+
+        [DispId(60)]
+        public virtual extern StepGroupModes StepGroupMode { [DispId(60), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(60), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(61)]
+        public virtual extern API.UndoStack UndoStack { [DispId(61), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(62)]
+        public virtual extern Support.SelectedSequences SelectedSequences { [DispId(62), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(63)]
+        public virtual extern Support.SelectedPropertyObjects SelectedPropertyObjects { [DispId(63), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
         public virtual extern void add_SequenceFileChanged(_SequenceFileViewMgrEvents_SequenceFileChangedEventHandler handler);
         public virtual extern void remove_SequenceFileChanged(_SequenceFileViewMgrEvents_SequenceFileChangedEventHandler handler);
         public virtual extern void add_SelectionChanged(_SequenceFileViewMgrEvents_SelectionChangedEventHandler handler);
@@ -526,6 +571,109 @@ namespace NationalInstruments.TestStand.Interop.UI
         [System.Runtime.InteropServices.DispIdAttribute(48)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void EndUpdate();
+
+        /// <summary>
+        /// Extern properties of the interface, bound by DispId like the members above.
+        /// Colours are OLE_COLOR values in a uint.
+        /// </summary>
+        [DispId(-515)]
+        public virtual extern int hWnd { [DispId(-515), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(-513), ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint TextColor { [DispId(-513), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(-513), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+
+        [DispId(9)]
+        public virtual extern bool ShowComments { [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(10), ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint CommentsColor { [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+
+        [DispId(11), ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint LinesColor { [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+
+        [DispId(12)]
+        public virtual extern bool ShowCommentsBars { [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(-501), ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint BackColor { [DispId(-501), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(-501), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+
+        [DispId(-512), ComAliasName("stdole.IFontDisp")]
+        public virtual extern stdole.IFontDisp TextFont { [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] get; [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] set; }
+
+        [DispId(15), ComAliasName("stdole.IFontDisp")]
+        public virtual extern stdole.IFontDisp CommentsFont { [DispId(15), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] get; [DispId(15), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] set; }
+
+        [DispId(16), ComAliasName("stdole.IFontDisp")]
+        public virtual extern stdole.IFontDisp HeaderFont { [DispId(16), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] get; [DispId(16), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] set; }
+
+        [DispId(17)]
+        public virtual extern bool ShowItemTipStrips { [DispId(17), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(17), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(18)]
+        public virtual extern SeqViewColumns Columns { [DispId(18), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(19)]
+        public virtual extern int MaxCommentsHeight { [DispId(19), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(19), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(20)]
+        public virtual extern int Cursor { [DispId(20), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(20), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(23)]
+        public virtual extern bool HorizLines { [DispId(23), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(23), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(24)]
+        public virtual extern bool VertLines { [DispId(24), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(24), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(25)]
+        public virtual extern int CommentsOffset { [DispId(25), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(25), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(27)]
+        public virtual extern bool AutoSizeColumns { [DispId(27), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(27), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(29)]
+        public virtual extern string ItemBackColorExpression { [DispId(29), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(29), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(30)]
+        public virtual extern string ItemTextColorExpression { [DispId(30), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(30), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(32)]
+        public virtual extern int IconSize { [DispId(32), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(32), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(33)]
+        public virtual extern FontSources HeaderFontSource { [DispId(33), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(33), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(34)]
+        public virtual extern FontSources CommentsFontSource { [DispId(34), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(34), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(35)]
+        public virtual extern FontSources TextFontSource { [DispId(35), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(35), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(36)]
+        public virtual extern bool ScaleWithDPI { [DispId(36), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(36), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(37)]
+        public virtual extern bool ShadeAlternateColumns { [DispId(37), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(37), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(38)]
+        public virtual extern bool RoundItemRects { [DispId(38), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(38), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(39)]
+        public virtual extern Borders Borders { [DispId(39), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(40)]
+        public virtual extern bool StepIconsEnabled { [DispId(40), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(40), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(41)]
+        public virtual extern int BlockDisplayOptions { [DispId(41), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(41), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(42)]
+        public virtual extern int EditingFlags { [DispId(42), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(42), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(45)]
+        public virtual extern bool CanEditLabel { [DispId(45), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(49)]
+        public virtual extern int FocusIndex { [DispId(49), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(49), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         public virtual extern event _SequenceViewEvents_CursorMovedEventHandler CursorMoved;
         public virtual extern event _SequenceViewEvents_ColumnResizedEventHandler ColumnResized;

@@ -44,6 +44,52 @@ namespace NationalInstruments.TestStand.Interop.UI
 		[DispId(3)]
 		public virtual extern void Localize([In][MarshalAs(UnmanagedType.BStr)] string sectionName);
 
+		/// <summary>
+		/// Extern properties of the interface, bound by DispId like the members above.
+		/// Colours are OLE_COLOR values in a uint.
+		/// </summary>
+		[DispId(-514)]
+		public virtual extern bool Enabled { [DispId(-514), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-514), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(-521)]
+		public virtual extern MousePointerStyles MousePointer { [DispId(-521), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-521), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(-522), ComAliasName("stdole.IPictureDisp")]
+		public virtual extern stdole.IPictureDisp MouseIcon { [DispId(-522), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] get; [DispId(-522), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] set; }
+
+		[DispId(-512), ComAliasName("stdole.IFontDisp")]
+		public virtual extern stdole.IFontDisp Font { [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] get; [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] set; }
+
+		[DispId(-501), ComAliasName("stdole.OLE_COLOR")]
+		public virtual extern uint BackColor { [DispId(-501), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(-501), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+
+		[DispId(-513), ComAliasName("stdole.OLE_COLOR")]
+		public virtual extern uint ForeColor { [DispId(-513), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(-513), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+
+		[DispId(-500)]
+		public virtual extern bool AutoSize { [DispId(-500), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-500), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(-536)]
+		public virtual extern bool WordWrap { [DispId(-536), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-536), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(1)]
+		public virtual extern bool UseMnemonic { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(-518)]
+		public virtual extern string Caption { [DispId(-518), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(-518), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(-504)]
+		public virtual extern BorderStyles BorderStyle { [DispId(-504), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-504), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(2)]
+		public virtual extern AlignmentStyles Alignment { [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(4)]
+		public virtual extern FontSources FontSource { [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(5)]
+		public virtual extern bool ScaleWithDPI { [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
 		public virtual extern void add_Click(_LabelEvents_ClickEventHandler handler);
 		public virtual extern void remove_Click(_LabelEvents_ClickEventHandler handler);
 		public virtual extern void add_MouseDown(_LabelEvents_MouseDownEventHandler handler);
@@ -90,6 +136,64 @@ namespace NationalInstruments.TestStand.Interop.UI
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(12)]
 		public virtual extern void Localize([In][MarshalAs(UnmanagedType.BStr)] string sectionName);
+
+		/// <summary>
+		/// Extern properties of the interface, bound by DispId like the members above.
+		/// Colours are OLE_COLOR values in a uint.
+		/// </summary>
+		[DispId(-515)]
+		public virtual extern int hWnd { [DispId(-515), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(1)]
+		public virtual extern ListBarButtonStyles ButtonStyle { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(2), ComAliasName("stdole.IFontDisp")]
+		public virtual extern stdole.IFontDisp ButtonFont { [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] get; [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] set; }
+
+		[DispId(3)]
+		public virtual extern int PageStyle { [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(4), ComAliasName("stdole.IFontDisp")]
+		public virtual extern stdole.IFontDisp PageFont { [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] get; [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] set; }
+
+		[DispId(5)]
+		public virtual extern ListBarPages Pages { [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(6)]
+		public virtual extern int CurrentPage { [DispId(6), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(6), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(8)]
+		public virtual extern bool ShowItemCount { [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(9), ComAliasName("stdole.OLE_COLOR")]
+		public virtual extern uint ButtonTextColor { [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+
+		[DispId(10), ComAliasName("stdole.OLE_COLOR")]
+		public virtual extern uint PageTextColor { [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+
+		[DispId(-501), ComAliasName("stdole.OLE_COLOR")]
+		public virtual extern uint BackColor { [DispId(-501), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(-501), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+
+		[DispId(11)]
+		public virtual extern bool ShowItemTipStrips { [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(13)]
+		public virtual extern int IconSize { [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(14)]
+		public virtual extern bool ShowScrollBar { [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(15)]
+		public virtual extern FontSources ButtonFontSource { [DispId(15), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(15), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(16)]
+		public virtual extern FontSources PageFontSource { [DispId(16), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(16), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(17)]
+		public virtual extern bool ScaleWithDPI { [DispId(17), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(17), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(18)]
+		public virtual extern Borders Borders { [DispId(18), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
 		public virtual extern void add_CursorMoved(_ListBarEvents_CursorMovedEventHandler handler);
 		public virtual extern void remove_CursorMoved(_ListBarEvents_CursorMovedEventHandler handler);
@@ -225,6 +329,40 @@ namespace NationalInstruments.TestStand.Interop.UI
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(16)]
 		public virtual extern void UpdateFromFile([MarshalAs(UnmanagedType.BStr)] string fileName);
+
+		/// <summary>
+		/// Extern properties of the interface, bound by DispId like the members above.
+		/// Colours are OLE_COLOR values in a uint.
+		/// </summary>
+		[DispId(7)]
+		public virtual extern bool ToolBarVisible { [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(8)]
+		public virtual extern bool LargeIcons { [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(9)]
+		public virtual extern ToolBarTextStyles ToolBarTextStyle { [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(10)]
+		public virtual extern int ButtonsVisible { [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(-512), ComAliasName("stdole.IFontDisp")]
+		public virtual extern stdole.IFontDisp TextReportFont { [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] get; [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] set; }
+
+		[DispId(11)]
+		public virtual extern FontSources TextReportFontSource { [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(12), ComAliasName("stdole.OLE_COLOR")]
+		public virtual extern uint TextReportColor { [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+
+		[DispId(13), ComAliasName("stdole.OLE_COLOR")]
+		public virtual extern uint TextReportBackColor { [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+
+		[DispId(14)]
+		public virtual extern bool ScaleWithDPI { [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+		[DispId(15)]
+		public virtual extern Borders Borders { [DispId(15), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
 		public virtual extern void add_BorderDragged(_ReportViewEvents_BorderDraggedEventHandler handler);
 		public virtual extern void remove_BorderDragged(_ReportViewEvents_BorderDraggedEventHandler handler);

@@ -49,6 +49,101 @@ namespace NationalInstruments.TestStand.Interop.UI
 		public virtual extern NationalInstruments.TestStand.Interop.API.EvaluationTypes GetValidEvaluationTypes();
 		[DispId(41), MethodImpl(MethodImplOptions.InternalCall)] public virtual extern void SetValidEvaluationTypes([In, MarshalAs(UnmanagedType.Interface)] NationalInstruments.TestStand.Interop.API.EvaluationTypes val);
 
+		/// <summary>
+		/// Extern properties of the interface, bound by DispId like the members above.
+		/// Colours are OLE_COLOR values in a uint.
+		/// </summary>
+		[DispId(-501), ComAliasName("stdole.OLE_COLOR")]
+		public virtual extern uint BackColor { [DispId(-501), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [DispId(-501), MethodImpl(MethodImplOptions.InternalCall)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+		[DispId(1)]
+		public virtual extern Borders Borders { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(-514)]
+		public virtual extern bool Enabled { [DispId(-514), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-514), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(2)]
+		public virtual extern bool HideSelection { [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(-512), ComAliasName("stdole.IFontDisp")]
+		public virtual extern stdole.IFontDisp Font { [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] get; [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] set; }
+		[DispId(-515)]
+		public virtual extern int hWnd { [DispId(-515), MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(3)]
+		public virtual extern bool ReadOnly { [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(-533)]
+		public virtual extern int MaxLength { [DispId(-533), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-533), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(-522), ComAliasName("stdole.IPictureDisp")]
+		public virtual extern stdole.IPictureDisp MouseIcon { [DispId(-522), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] get; [DispId(-522), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] set; }
+		[DispId(-521)]
+		public virtual extern MousePointerStyles MousePointer { [DispId(-521), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-521), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(-537)]
+		public virtual extern bool Multiline { [DispId(-537), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-537), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(-535)]
+		public virtual extern ScrollBars ScrollBars { [DispId(-535), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-535), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(-548)]
+		public virtual extern int SelLength { [DispId(-548), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-548), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(-547)]
+		public virtual extern int SelStart { [DispId(-547), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-547), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(-546)]
+		public virtual extern string SelText { [DispId(-546), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(-546), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(-517)]
+		public virtual extern string Text { [DispId(-517), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(-517), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(4)]
+		public virtual extern int TextLength { [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(5)]
+		public virtual extern BooleanOrPreference WantReturn { [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(-536)]
+		public virtual extern BooleanOrPreference WordWrap { [DispId(-536), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(-536), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(8)]
+		public virtual extern API.Engine Engine { [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(9)]
+		public virtual extern API.PropertyObject Context { [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(10)]
+		public virtual extern bool AutoLocalize { [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(11)]
+		public virtual extern TextTypes TextType { [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(25)]
+		public virtual extern bool SyntaxHighlightingEnabled { [DispId(25), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(25), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(6)]
+		public virtual extern int FunctionTipHwnd { [DispId(6), MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(7)]
+		public virtual extern int AutoCompletionHwnd { [DispId(7), MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(12)]
+		public virtual extern bool AllowEmpty { [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(12), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(13)]
+		public virtual extern ErrorCheck ErrorCheck { [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(14)]
+		public virtual extern int RequiredTypes { [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(14), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(15)]
+		public virtual extern Support.Strings RequiredNamedTypes { [DispId(15), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(16)]
+		public virtual extern Support.Strings RequiredNamedTypeArrays { [DispId(16), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(20)]
+		public virtual extern string BrowseExprDialogTitle { [DispId(20), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(20), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(21)]
+		public virtual extern int BrowseExprDialogOptions { [DispId(21), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(21), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(26)]
+		public virtual extern FontSources FontSource { [DispId(26), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(26), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(27)]
+		public virtual extern bool ScaleWithDPI { [DispId(27), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(27), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(29)]
+		public virtual extern ExpressionEditButtons Buttons { [DispId(29), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(30)]
+		public virtual extern ExpressionEditStyles Style { [DispId(30), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(30), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(31)]
+		public virtual extern ExpressionEditComboBoxItems ComboBoxItems { [DispId(31), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(32)]
+		public virtual extern bool ShowDisplayNameWhenInactive { [DispId(32), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(32), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(33)]
+		public virtual extern int DropDownListHwnd { [DispId(33), MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(34)]
+		public virtual extern string DisplayText { [DispId(34), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(34), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(35)]
+		public virtual extern bool DisplayFormattedValue { [DispId(35), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(35), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(36)]
+		public virtual extern string NumericFormat { [DispId(36), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(36), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(39)]
+		public virtual extern BooleanOrPreference AutomaticallyPrefixVariables { [DispId(39), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(39), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+		[DispId(42)]
+		public virtual extern bool ApplyDefaultStyle { [DispId(42), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(42), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
 		public virtual extern void add_Click(_ExpressionEditEvents_ClickEventHandler handler);
 		public virtual extern void remove_Click(_ExpressionEditEvents_ClickEventHandler handler);
 		public virtual extern void add_DblClick(_ExpressionEditEvents_DblClickEventHandler handler);

@@ -1,5 +1,8 @@
 namespace NationalInstruments.TestStand.Interop.UI
 {
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
     /// <summary>
     /// Values equal the Win32 virtual-key codes of the same VK_ names, so they can be compared
     /// directly with key codes from Windows messages. Letters and digits also equal their uppercase
@@ -162,6 +165,36 @@ namespace NationalInstruments.TestStand.Interop.UI
         [System.Runtime.InteropServices.DispId(7)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ShowPanes([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string panesList);
+
+        /// <summary>
+        /// Extern properties of the interface, bound by DispId like the members above.
+        /// </summary>
+        [DispId(0)]
+        public virtual extern StatusBarPanes Panes { [DispId(0), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(-512), ComAliasName("stdole.IFontDisp")]
+        public virtual extern stdole.IFontDisp Font { [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] get; [DispId(-512), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] set; }
+
+        [DispId(3)]
+        public virtual extern bool AutoSize { [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(3), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(4)]
+        public virtual extern bool ShowTopDivider { [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(4), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(-515)]
+        public virtual extern int hWnd { [DispId(-515), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(8)]
+        public virtual extern bool ShowResizingGrip { [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(8), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(9)]
+        public virtual extern int IconSize { [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(9), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(10)]
+        public virtual extern FontSources FontSource { [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(10), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+
+        [DispId(11)]
+        public virtual extern bool ScaleWithDPI { [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(11), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         public virtual extern void add_MouseDown(_StatusBarEvents_MouseDownEventHandler handler);
         public virtual extern void remove_MouseDown(_StatusBarEvents_MouseDownEventHandler handler);

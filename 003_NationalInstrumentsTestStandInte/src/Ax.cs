@@ -5,6 +5,130 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 	using System.Windows.Forms;
 	using System.Drawing.Design;
 	
+	public class _CheckBoxEvents_KeyDownEvent
+	{
+		public short keyCode;
+		public short shift;
+
+		public _CheckBoxEvents_KeyDownEvent(short keyCode, short shift)
+		{
+			this.keyCode = keyCode;
+			this.shift = shift;
+		}
+
+	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _CheckBoxEvents.
+	/// </summary>
+	public delegate void _CheckBoxEvents_KeyDownEventHandler(object sender, _CheckBoxEvents_KeyDownEvent e);
+
+	public class _CheckBoxEvents_KeyPressEvent
+	{
+		public short keyAscii;
+
+		public _CheckBoxEvents_KeyPressEvent(short keyAscii)
+		{
+			this.keyAscii = keyAscii;
+		}
+
+	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _CheckBoxEvents.
+	/// </summary>
+	public delegate void _CheckBoxEvents_KeyPressEventHandler(object sender, _CheckBoxEvents_KeyPressEvent e);
+
+	public class _CheckBoxEvents_KeyUpEvent
+	{
+		public short keyCode;
+		public short shift;
+
+		public _CheckBoxEvents_KeyUpEvent(short keyCode, short shift)
+		{
+			this.keyCode = keyCode;
+			this.shift = shift;
+		}
+
+	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _CheckBoxEvents.
+	/// </summary>
+	public delegate void _CheckBoxEvents_KeyUpEventHandler(object sender, _CheckBoxEvents_KeyUpEvent e);
+
+	public class _CheckBoxEvents_MouseDownEvent
+	{
+		public short btn;
+		public short shift;
+		public int x;
+		public int y;
+
+		public _CheckBoxEvents_MouseDownEvent(short btn, short shift, int x, int y)
+		{
+			this.btn = btn;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+
+	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _CheckBoxEvents.
+	/// </summary>
+	public delegate void _CheckBoxEvents_MouseDownEventHandler(object sender, _CheckBoxEvents_MouseDownEvent e);
+
+	public class _CheckBoxEvents_MouseMoveEvent
+	{
+		public short btn;
+		public short shift;
+		public int x;
+		public int y;
+
+		public _CheckBoxEvents_MouseMoveEvent(short btn, short shift, int x, int y)
+		{
+			this.btn = btn;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+
+	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _CheckBoxEvents.
+	/// </summary>
+	public delegate void _CheckBoxEvents_MouseMoveEventHandler(object sender, _CheckBoxEvents_MouseMoveEvent e);
+
+	public class _CheckBoxEvents_MouseUpEvent
+	{
+		public short btn;
+		public short shift;
+		public int x;
+		public int y;
+
+		public _CheckBoxEvents_MouseUpEvent(short btn, short shift, int x, int y)
+		{
+			this.btn = btn;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+
+	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _CheckBoxEvents.
+	/// </summary>
+	public delegate void _CheckBoxEvents_MouseUpEventHandler(object sender, _CheckBoxEvents_MouseUpEvent e);
+
 	/// <summary>
 	/// Carries the activity value of a check box ConnectionActivity event from the ActiveX control
 	/// to .NET handlers.
@@ -19,6 +143,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _CheckBoxEvents.
+	/// </summary>
+	public delegate void _CheckBoxEvents_ConnectionActivityEventHandler(object sender, _CheckBoxEvents_ConnectionActivityEvent e);
 	/// <summary>
 	/// Sink that the control calls for each check box event; each method wraps the arguments in an
 	/// event object and raises the matching event on the parent wrapper.

@@ -1,9 +1,31 @@
 namespace NationalInstruments.TestStand.Interop.UI.Ax
 {
 	using System;   
+	using System.ComponentModel;
+	using System.Windows.Forms;
 	//-------------------------------------------------------------------------
 	// AxButton
 	//-------------------------------------------------------------------------
+
+	/// <summary>
+	/// Arguments of the KeyDown event that AxButton raises.
+	/// </summary>
+	public class _ButtonEvents_KeyDownEvent
+	{
+		public Int16 keyCode;
+		public Int16 shift;
+		public _ButtonEvents_KeyDownEvent(short keyCode, short shift)
+		{
+			this.keyCode = keyCode;
+			this.shift = shift;
+		}
+	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ButtonEvents.
+	/// </summary>
+	public delegate void _ButtonEvents_KeyDownEventHandler(object sender, _ButtonEvents_KeyDownEvent e);
 
 	/// <summary>
 	/// Arguments of the KeyPress event that AxButton raises.
@@ -21,6 +43,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 	}
 
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ButtonEvents.
+	/// </summary>
+	public delegate void _ButtonEvents_KeyPressEventHandler(object sender, _ButtonEvents_KeyPressEvent e);
+
 	/// <summary>
 	/// Arguments of the KeyUp event that AxButton raises.
 	/// </summary>
@@ -34,6 +62,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 			this.shift = shift;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ButtonEvents.
+	/// </summary>
+	public delegate void _ButtonEvents_KeyUpEventHandler(object sender, _ButtonEvents_KeyUpEvent e);
 
 	/// <summary>
 	/// Arguments of the MouseDown event that AxButton raises.
@@ -57,6 +91,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 	}
 
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ButtonEvents.
+	/// </summary>
+	public delegate void _ButtonEvents_MouseDownEventHandler(object sender, _ButtonEvents_MouseDownEvent e);
+
 	/// <summary>
 	/// Arguments of the MouseMove event that AxButton raises.
 	/// </summary>
@@ -75,6 +115,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 	}
 
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ButtonEvents.
+	/// </summary>
+	public delegate void _ButtonEvents_MouseMoveEventHandler(object sender, _ButtonEvents_MouseMoveEvent e);
+
 	/// <summary>
 	/// Arguments of the MouseUp event that AxButton raises.
 	/// </summary>
@@ -92,6 +138,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 			this.y = y;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ButtonEvents.
+	/// </summary>
+	public delegate void _ButtonEvents_MouseUpEventHandler(object sender, _ButtonEvents_MouseUpEvent e);
 	/// <summary>
 	/// Arguments of the ConnectionActivity event that AxButton raises.
 	/// </summary>
@@ -103,6 +155,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 			this.activity = activity;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ButtonEvents.
+	/// </summary>
+	public delegate void _ButtonEvents_ConnectionActivityEventHandler(object sender, _ButtonEvents_ConnectionActivityEvent e);
 
 	/// <summary>
 	/// With no class interface generated, COM sees this object only through the _ButtonEvents
@@ -216,5 +274,137 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 			parent.RaiseOnConnectionActivity(this.parent, e);
 		}
 		#endregion
+	}
+
+	/// <summary>
+	/// Hosts the Button control by its CLSID; the same GUID string is passed to the base
+	/// constructor, and both must match for the control to be created.
+	/// </summary>
+	[DesignTimeVisible(true)]
+	[ToolboxItem(typeof(AxButtonToolboxItem))]
+	[AxHost.ClsidAttribute("{a6fa998f-98ef-11d2-93b7-00a02411ebe6}")]
+	public class AxButton : AxHost
+	{
+		private IButton ocx = null;
+		private AxButtonEventMulticaster eventMulticaster = null;
+		private AxHost.ConnectionPointCookie cookie;
+
+		public AxButton() : base("a6fa998f-98ef-11d2-93b7-00a02411ebe6")
+		{
+		}
+
+		public event EventHandler ClickEvent;
+
+		public event _ButtonEvents_KeyDownEventHandler KeyDownEvent;
+
+		public event _ButtonEvents_KeyPressEventHandler KeyPressEvent;
+
+		public event _ButtonEvents_KeyUpEventHandler KeyUpEvent;
+
+		public event _ButtonEvents_MouseDownEventHandler MouseDownEvent;
+
+		public event _ButtonEvents_MouseMoveEventHandler MouseMoveEvent;
+
+		public event _ButtonEvents_MouseUpEventHandler MouseUpEvent;
+
+		public event _ButtonEvents_ConnectionActivityEventHandler ConnectionActivity;
+
+		protected override void CreateSink()
+		{
+			try 
+			{
+				eventMulticaster = new AxButtonEventMulticaster(this);
+				cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(_ButtonEvents));
+			}
+			catch (Exception) 
+			{
+			}
+		}
+
+		protected override void DetachSink()
+		{
+			try 
+			{
+				cookie.Disconnect();
+			}
+			catch (Exception) 
+			{
+			}
+		}
+
+		protected override void AttachInterfaces()
+		{
+			try 
+			{
+				ocx = (IButton)this.GetOcx();
+			}
+			catch (Exception) 
+			{
+			}
+		}
+
+		internal void RaiseOnClickEvent(object sender, EventArgs e)
+		{
+			if (ClickEvent != null) 
+			{
+				ClickEvent(sender, e);
+			}
+		}
+
+		internal void RaiseOnKeyDownEvent(object sender, _ButtonEvents_KeyDownEvent e)
+		{
+			if (KeyDownEvent != null) 
+			{
+				KeyDownEvent(sender, e);
+			}
+		}
+
+		internal void RaiseOnKeyPressEvent(object sender, _ButtonEvents_KeyPressEvent e)
+		{
+			if (KeyPressEvent != null) 
+			{
+				KeyPressEvent(sender, e);
+			}
+		}
+
+		internal void RaiseOnKeyUpEvent(object sender, _ButtonEvents_KeyUpEvent e)
+		{
+			if (KeyUpEvent != null) 
+			{
+				KeyUpEvent(sender, e);
+			}
+		}
+
+		internal void RaiseOnMouseDownEvent(object sender, _ButtonEvents_MouseDownEvent e)
+		{
+			if (MouseDownEvent != null) 
+			{
+				MouseDownEvent(sender, e);
+			}
+		}
+
+		internal void RaiseOnMouseMoveEvent(object sender, _ButtonEvents_MouseMoveEvent e)
+		{
+			if (MouseMoveEvent != null) 
+			{
+				MouseMoveEvent(sender, e);
+			}
+		}
+
+		internal void RaiseOnMouseUpEvent(object sender, _ButtonEvents_MouseUpEvent e)
+		{
+			if (MouseUpEvent != null) 
+			{
+				MouseUpEvent(sender, e);
+			}
+		}
+
+		internal void RaiseOnConnectionActivity(object sender, _ButtonEvents_ConnectionActivityEvent e)
+		{
+			if (ConnectionActivity != null) 
+			{
+				ConnectionActivity(sender, e);
+			}
+		}
 	}
 }

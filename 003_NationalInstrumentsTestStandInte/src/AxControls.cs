@@ -28,6 +28,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
         }
     }
 
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ExpressionEditEvents.
+    /// </summary>
+    public delegate void _ExpressionEditEvents_KeyDownEventHandler(object sender, _ExpressionEditEvents_KeyDownEvent e);
+
     /// <summary> Event Callback Data Structure for _ExpressionEditEvents_KeyPressEvent </summary>
     public class _ExpressionEditEvents_KeyPressEvent
     {
@@ -39,6 +45,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
             this.keyAscii = keyAscii;
         }
     }
+
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ExpressionEditEvents.
+    /// </summary>
+    public delegate void _ExpressionEditEvents_KeyPressEventHandler(object sender, _ExpressionEditEvents_KeyPressEvent e);
 
     /// <summary> Event Callback Data Structure for _ExpressionEditEvents_KeyUpEvent </summary>
     public class _ExpressionEditEvents_KeyUpEvent
@@ -53,6 +65,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
             this.shift = shift;
         }
     }
+
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ExpressionEditEvents.
+    /// </summary>
+    public delegate void _ExpressionEditEvents_KeyUpEventHandler(object sender, _ExpressionEditEvents_KeyUpEvent e);
 
     /// <summary> Event Callback Data Structure for _ExpressionEditEvents_MouseDownEvent </summary>
     public class _ExpressionEditEvents_MouseDownEvent
@@ -72,6 +90,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
         }
     }
 
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ExpressionEditEvents.
+    /// </summary>
+    public delegate void _ExpressionEditEvents_MouseDownEventHandler(object sender, _ExpressionEditEvents_MouseDownEvent e);
+
     /// <summary> Event Callback Data Structure for _ExpressionEditEvents_MouseMoveEvent </summary>
     public class _ExpressionEditEvents_MouseMoveEvent
     {
@@ -89,6 +113,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
             this.y = y;
         }
     }
+
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ExpressionEditEvents.
+    /// </summary>
+    public delegate void _ExpressionEditEvents_MouseMoveEventHandler(object sender, _ExpressionEditEvents_MouseMoveEvent e);
 
     /// <summary> Event Callback Data Structure for _ExpressionEditEvents_MouseUpEvent </summary>
     public class _ExpressionEditEvents_MouseUpEvent
@@ -108,6 +138,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
         }
     }
 
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ExpressionEditEvents.
+    /// </summary>
+    public delegate void _ExpressionEditEvents_MouseUpEventHandler(object sender, _ExpressionEditEvents_MouseUpEvent e);
+
     /// <summary> Event Callback Data Structure for _ExpressionEditEvents_BrowseExprDialogClosedEvent </summary>
     public class _ExpressionEditEvents_BrowseExprDialogClosedEvent
     {
@@ -121,6 +157,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
             this.contextModified = contextModified;
         }
     }
+
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ExpressionEditEvents.
+    /// </summary>
+    public delegate void _ExpressionEditEvents_BrowseExprDialogClosedEventHandler(object sender, _ExpressionEditEvents_BrowseExprDialogClosedEvent e);
 
     /// <summary> Event Callback Data Structure for _ExpressionEditEvents_BorderDraggedEvent </summary>
     public class _ExpressionEditEvents_BorderDraggedEvent
@@ -144,6 +186,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
         }
     }
 
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ExpressionEditEvents.
+    /// </summary>
+    public delegate void _ExpressionEditEvents_BorderDraggedEventHandler(object sender, _ExpressionEditEvents_BorderDraggedEvent e);
+
     /// <summary> Event Callback Data Structure for _ExpressionEditEvents_ButtonClickEvent </summary>
     public class _ExpressionEditEvents_ButtonClickEvent
     {
@@ -155,6 +203,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
             this.btn = btn;
         }
     }
+
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ExpressionEditEvents.
+    /// </summary>
+    public delegate void _ExpressionEditEvents_ButtonClickEventHandler(object sender, _ExpressionEditEvents_ButtonClickEvent e);
 
     /// <summary> Event Callback Data Structure for _ExpressionEditEvents_InsertComboBoxItemEvent </summary>
     public class _ExpressionEditEvents_InsertComboBoxItemEvent
@@ -172,6 +226,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
         }
     }
 
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ExpressionEditEvents.
+    /// </summary>
+    public delegate void _ExpressionEditEvents_InsertComboBoxItemEventHandler(object sender, _ExpressionEditEvents_InsertComboBoxItemEvent e);
+
     /// <summary> Event Callback Data Structure for _ExpressionEditEvents_CreateContextMenuEvent </summary>
     public class _ExpressionEditEvents_CreateContextMenuEvent
     {
@@ -188,6 +248,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
         }
     }
 
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ExpressionEditEvents.
+    /// </summary>
+    public delegate void _ExpressionEditEvents_CreateContextMenuEventHandler(object sender, _ExpressionEditEvents_CreateContextMenuEvent e);
+
     /// <summary> Event Callback Data Structure for _ExpressionEditEvents_ContextMenuItemClickEvent </summary>
     public class _ExpressionEditEvents_ContextMenuItemClickEvent
     {
@@ -200,6 +266,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
         }
     }
 
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ExpressionEditEvents.
+    /// </summary>
+    public delegate void _ExpressionEditEvents_ContextMenuItemClickEventHandler(object sender, _ExpressionEditEvents_ContextMenuItemClickEvent e);
+
     /// <summary> Event Callback Data Structure for _ExpressionEditEvents_ContextChangedEvent </summary>
     public class _ExpressionEditEvents_ContextChangedEvent
     {
@@ -211,6 +283,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
             this.reason = reason;
         }
     }
+
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ExpressionEditEvents.
+    /// </summary>
+    public delegate void _ExpressionEditEvents_ContextChangedEventHandler(object sender, _ExpressionEditEvents_ContextChangedEvent e);
 
     /// <summary> Event Callback Data Structure for _ExpressionEditEvents_BrowseExprDialogOpenedEvent </summary>
     public class _ExpressionEditEvents_BrowseExprDialogOpenedEvent
@@ -233,6 +311,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
         }
     }
 
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ExpressionEditEvents.
+    /// </summary>
+    public delegate void _ExpressionEditEvents_BrowseExprDialogOpenedEventHandler(object sender, _ExpressionEditEvents_BrowseExprDialogOpenedEvent e);
+
     /// <summary> Event Callback Data Structure for _ExpressionEditEvents_ConnectionActivityEvent </summary>
     public class _ExpressionEditEvents_ConnectionActivityEvent
     {
@@ -244,6 +328,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
             this.activity = activity;
         }
     }
+
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ExpressionEditEvents.
+    /// </summary>
+    public delegate void _ExpressionEditEvents_ConnectionActivityEventHandler(object sender, _ExpressionEditEvents_ConnectionActivityEvent e);
 
     /// <summary> Event Callback Data Structure for _ExpressionEditEvents_CheckExpressionEvent </summary>
     public class _ExpressionEditEvents_CheckExpressionEvent
@@ -262,6 +352,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
             this.errorEndPosition = errorEndPosition;
         }
     }
+
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ExpressionEditEvents.
+    /// </summary>
+    public delegate void _ExpressionEditEvents_CheckExpressionEventHandler(object sender, _ExpressionEditEvents_CheckExpressionEvent e);
     #endregion
 
     [ClassInterface(ClassInterfaceType.None)]

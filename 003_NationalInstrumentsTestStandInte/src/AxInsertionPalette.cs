@@ -30,6 +30,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 
 	}
 
+	/// <exclude />
+	/// <summary>
+	/// Handler for _InsertionPaletteEvents.
+	/// </summary>
+	public delegate void _InsertionPaletteEvents_BorderDraggedEventHandler(object sender, _InsertionPaletteEvents_BorderDraggedEvent e);
+
 	public class _InsertionPaletteEvents_ConnectionActivityEvent
 	{
 		public ConnectionActivityTypes activity;
@@ -40,6 +46,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _InsertionPaletteEvents.
+	/// </summary>
+	public delegate void _InsertionPaletteEvents_ConnectionActivityEventHandler(object sender, _InsertionPaletteEvents_ConnectionActivityEvent e);
 
 	public class _InsertionPaletteEvents_KeyDownEvent
 	{
@@ -53,6 +65,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _InsertionPaletteEvents.
+	/// </summary>
+	public delegate void _InsertionPaletteEvents_KeyDownEventHandler(object sender, _InsertionPaletteEvents_KeyDownEvent e);
 	/// <summary>
 	/// Receives _InsertionPaletteEvents calls from the control and raises them on the parent
 	/// AxInsertionPalette with the parent as sender.

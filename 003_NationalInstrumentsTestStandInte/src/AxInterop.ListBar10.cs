@@ -575,6 +575,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 	}
 
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ListBarEvents.
+	/// </summary>
+	public delegate void _ListBarEvents_CursorMovedEventHandler(object sender, _ListBarEvents_CursorMovedEvent e);
+
 	
 	
 	
@@ -590,6 +596,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 			this.currentPage = currentPage;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ListBarEvents.
+	/// </summary>
+	public delegate void _ListBarEvents_CurPageChangedEventHandler(object sender, _ListBarEvents_CurPageChangedEvent e);
 
 	
 	
@@ -609,6 +621,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 			this.shift = shift;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ListBarEvents.
+	/// </summary>
+	public delegate void _ListBarEvents_KeyDownEventHandler(object sender, _ListBarEvents_KeyDownEvent e);
 
 	
 	
@@ -633,6 +651,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 	}
 
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ListBarEvents.
+	/// </summary>
+	public delegate void _ListBarEvents_MouseMoveEventHandler(object sender, _ListBarEvents_MouseMoveEvent e);
+
 	
 	
 	
@@ -652,6 +676,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 	}
 
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ListBarEvents.
+	/// </summary>
+	public delegate void _ListBarEvents_MouseDownEventHandler(object sender, _ListBarEvents_MouseDownEvent e);
+
 	
 	
 	
@@ -670,6 +700,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 			this.y = y;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ListBarEvents.
+	/// </summary>
+	public delegate void _ListBarEvents_MouseUpEventHandler(object sender, _ListBarEvents_MouseUpEvent e);
 
 	
 	
@@ -691,5 +727,11 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 			this.y = y;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ListBarEvents.
+	/// </summary>
+	public delegate void _ListBarEvents_CreateContextMenuEventHandler(object sender, _ListBarEvents_CreateContextMenuEvent e);
 	#pragma warning restore 1591
 }

@@ -485,6 +485,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 	}
 
+	/// <exclude />
+	/// <summary>
+	/// Handler for _LabelEvents.
+	/// </summary>
+	public delegate void _LabelEvents_MouseDownEventHandler(object sender, _LabelEvents_MouseDownEvent e);
+
 	public class _LabelEvents_MouseMoveEvent
 	{
 		public short btn;
@@ -500,6 +506,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 			this.y = y;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _LabelEvents.
+	/// </summary>
+	public delegate void _LabelEvents_MouseMoveEventHandler(object sender, _LabelEvents_MouseMoveEvent e);
 
 	public class _LabelEvents_MouseUpEvent
 	{
@@ -517,6 +529,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 	}
 
+	/// <exclude />
+	/// <summary>
+	/// Handler for _LabelEvents.
+	/// </summary>
+	public delegate void _LabelEvents_MouseUpEventHandler(object sender, _LabelEvents_MouseUpEvent e);
+
 	public class _LabelEvents_ConnectionActivityEvent
 	{
 		public ConnectionActivityTypes activity;
@@ -526,6 +544,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 			this.activity = activity;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _LabelEvents.
+	/// </summary>
+	public delegate void _LabelEvents_ConnectionActivityEventHandler(object sender, _LabelEvents_ConnectionActivityEvent e);
 
 	/// <summary>
 	/// ClassInterface None makes COM reach this sink only through _LabelEvents, whose member names

@@ -18,6 +18,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 	}
 
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ListBoxEvents.
+	/// </summary>
+	public delegate void _ListBoxEvents_KeyDownEventHandler(object sender, _ListBoxEvents_KeyDownEvent e);
+
 	/// <summary>
 	/// Mutable argument object so a handler can write keyAscii back to the control before KeyPress
 	/// returns.
@@ -31,6 +37,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 	}
 
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ListBoxEvents.
+	/// </summary>
+	public delegate void _ListBoxEvents_KeyPressEventHandler(object sender, _ListBoxEvents_KeyPressEvent e);
+
 	public class _ListBoxEvents_KeyUpEvent 
 	{
 		public short keyCode; 
@@ -41,6 +53,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 			this.shift = shift;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ListBoxEvents.
+	/// </summary>
+	public delegate void _ListBoxEvents_KeyUpEventHandler(object sender, _ListBoxEvents_KeyUpEvent e);
 
 	public class _ListBoxEvents_MouseDownEvent 
 	{
@@ -57,6 +75,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 	}
 
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ListBoxEvents.
+	/// </summary>
+	public delegate void _ListBoxEvents_MouseDownEventHandler(object sender, _ListBoxEvents_MouseDownEvent e);
+
 	public class _ListBoxEvents_MouseMoveEvent 
 	{
 		public short btn; 
@@ -72,6 +96,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 	}
 
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ListBoxEvents.
+	/// </summary>
+	public delegate void _ListBoxEvents_MouseMoveEventHandler(object sender, _ListBoxEvents_MouseMoveEvent e);
+
 	public class _ListBoxEvents_MouseUpEvent 
 	{
 		public short btn; 
@@ -86,6 +116,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 			this.y = y;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ListBoxEvents.
+	/// </summary>
+	public delegate void _ListBoxEvents_MouseUpEventHandler(object sender, _ListBoxEvents_MouseUpEvent e);
 
 	/// <summary>
 	/// Carries the proposed position and size from a border drag; finalResize tells apart the last
@@ -110,6 +146,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 	}
 
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ListBoxEvents.
+	/// </summary>
+	public delegate void _ListBoxEvents_BorderDraggedEventHandler(object sender, _ListBoxEvents_BorderDraggedEvent e);
+
 	/// <summary>
 	/// menuHandle is passed through as a plain int and is not wrapped or validated here.
 	/// </summary>
@@ -126,6 +168,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 	}
 
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ListBoxEvents.
+	/// </summary>
+	public delegate void _ListBoxEvents_CreateContextMenuEventHandler(object sender, _ListBoxEvents_CreateContextMenuEvent e);
+
 	public class _ListBoxEvents_ConnectionActivityEvent 
 	{
 		public ConnectionActivityTypes activity; 
@@ -134,6 +182,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 			this.activity = activity;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ListBoxEvents.
+	/// </summary>
+	public delegate void _ListBoxEvents_ConnectionActivityEventHandler(object sender, _ListBoxEvents_ConnectionActivityEvent e);
 
 	/// <summary>
 	/// ClassInterfaceType.None keeps COM from generating a class interface, so the control reaches

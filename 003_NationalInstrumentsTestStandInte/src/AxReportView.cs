@@ -478,6 +478,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 	}
 
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ReportViewEvents.
+	/// </summary>
+	public delegate void _ReportViewEvents_BorderDraggedEventHandler(object sender, _ReportViewEvents_BorderDraggedEvent e);
+
 	public class _ReportViewEvents_ConnectionActivityEvent 
 	{
 		public ConnectionActivityTypes activity; 
@@ -486,6 +492,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 			this.activity = activity;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ReportViewEvents.
+	/// </summary>
+	public delegate void _ReportViewEvents_ConnectionActivityEventHandler(object sender, _ReportViewEvents_ConnectionActivityEvent e);
 
 	/// <summary>
 	/// ClassInterfaceType.None keeps COM from generating a class interface, so the control reaches

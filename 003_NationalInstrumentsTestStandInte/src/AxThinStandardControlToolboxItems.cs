@@ -143,4 +143,23 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 			DisplayName = "ListBox";
 		}
 	}
+
+	[Serializable()]
+	internal class AxCheckBoxToolboxItem : ToolboxItem
+	{
+		public AxCheckBoxToolboxItem(Type type) : base(type)
+		{
+		}
+		
+		public AxCheckBoxToolboxItem(SerializationInfo info, StreamingContext context)
+		{
+			Deserialize(info, context);
+		}
+		
+		public override void Initialize(Type type)
+		{
+			base.Initialize(type);
+			DisplayName = "CheckBox";
+		}
+	}
 }

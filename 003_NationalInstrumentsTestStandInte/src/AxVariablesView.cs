@@ -30,6 +30,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 
 	}
 
+	/// <exclude />
+	/// <summary>
+	/// Handler for _VariablesViewEvents.
+	/// </summary>
+	public delegate void _VariablesViewEvents_BorderDraggedEventHandler(object sender, _VariablesViewEvents_BorderDraggedEvent e);
+
 	public class _VariablesViewEvents_ConnectionActivityEvent
 	{
 		public ConnectionActivityTypes activity;
@@ -40,6 +46,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _VariablesViewEvents.
+	/// </summary>
+	public delegate void _VariablesViewEvents_ConnectionActivityEventHandler(object sender, _VariablesViewEvents_ConnectionActivityEvent e);
 
 	public class _VariablesViewEvents_KeyDownEvent
 	{
@@ -53,6 +65,12 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _VariablesViewEvents.
+	/// </summary>
+	public delegate void _VariablesViewEvents_KeyDownEventHandler(object sender, _VariablesViewEvents_KeyDownEvent e);
 	/// <summary>
 	/// Receives _VariablesViewEvents calls from the control and raises them on the parent
 	/// AxVariablesView with the parent as sender.

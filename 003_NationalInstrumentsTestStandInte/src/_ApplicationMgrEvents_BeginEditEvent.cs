@@ -23,4 +23,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
         }
     } 
 
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ApplicationMgrEvents.
+    /// </summary>
+    public delegate void _ApplicationMgrEvents_BeginEditEventHandler(object sender, _ApplicationMgrEvents_BeginEditEvent e);
+
 }

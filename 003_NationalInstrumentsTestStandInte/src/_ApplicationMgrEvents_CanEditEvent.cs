@@ -21,4 +21,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
         }
     } 
 
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ApplicationMgrEvents.
+    /// </summary>
+    public delegate void _ApplicationMgrEvents_CanEditEventHandler(object sender, _ApplicationMgrEvents_CanEditEvent e);
+
 }

@@ -16,4 +16,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
         }
     } 
 
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ApplicationMgrEvents.
+    /// </summary>
+    public delegate void _ApplicationMgrEvents_DisplaySequenceFileEventHandler(object sender, _ApplicationMgrEvents_DisplaySequenceFileEvent e);
+
 }

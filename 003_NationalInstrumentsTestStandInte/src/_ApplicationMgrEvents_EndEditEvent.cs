@@ -21,4 +21,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
         }
     } 
 
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ApplicationMgrEvents.
+    /// </summary>
+    public delegate void _ApplicationMgrEvents_EndEditEventHandler(object sender, _ApplicationMgrEvents_EndEditEvent e);
+
 }

@@ -14,4 +14,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
         }
     } 
 
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ApplicationMgrEvents.
+    /// </summary>
+    public delegate void _ApplicationMgrEvents_EndExecutionEventHandler(object sender, _ApplicationMgrEvents_EndExecutionEvent e);
+
 }

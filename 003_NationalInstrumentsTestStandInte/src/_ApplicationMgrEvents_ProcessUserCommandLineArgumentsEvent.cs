@@ -24,4 +24,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
         }
     } 
 
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ApplicationMgrEvents.
+    /// </summary>
+    public delegate void _ApplicationMgrEvents_ProcessUserCommandLineArgumentsEventHandler(object sender, _ApplicationMgrEvents_ProcessUserCommandLineArgumentsEvent e);
+
 }

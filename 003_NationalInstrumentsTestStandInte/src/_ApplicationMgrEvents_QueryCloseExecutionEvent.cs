@@ -19,4 +19,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
         }
     } 
 
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ApplicationMgrEvents.
+    /// </summary>
+    public delegate void _ApplicationMgrEvents_QueryCloseExecutionEventHandler(object sender, _ApplicationMgrEvents_QueryCloseExecutionEvent e);
+
 }

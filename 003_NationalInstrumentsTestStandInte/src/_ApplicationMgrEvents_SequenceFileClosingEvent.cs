@@ -14,4 +14,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
         }
     } 
 
+    /// <exclude />
+    /// <summary>
+    /// Handler for _ApplicationMgrEvents.
+    /// </summary>
+    public delegate void _ApplicationMgrEvents_SequenceFileClosingEventHandler(object sender, _ApplicationMgrEvents_SequenceFileClosingEvent e);
+
 }

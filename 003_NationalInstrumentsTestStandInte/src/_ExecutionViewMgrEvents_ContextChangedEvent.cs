@@ -13,4 +13,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
 			this.ctxt = ctxt;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ExecutionViewMgrEvents.
+	/// </summary>
+	public delegate void _ExecutionViewMgrEvents_ContextChangedEventHandler(object sender, _ExecutionViewMgrEvents_ContextChangedEvent e);
 }

@@ -13,4 +13,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
 			this.exec = exec;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ExecutionViewMgrEvents.
+	/// </summary>
+	public delegate void _ExecutionViewMgrEvents_DisplayReportEventHandler(object sender, _ExecutionViewMgrEvents_DisplayReportEvent e);
 }

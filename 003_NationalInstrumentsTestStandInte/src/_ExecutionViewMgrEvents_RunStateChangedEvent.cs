@@ -13,4 +13,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
 			this.newRunState = newRunState;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ExecutionViewMgrEvents.
+	/// </summary>
+	public delegate void _ExecutionViewMgrEvents_RunStateChangedEventHandler(object sender, _ExecutionViewMgrEvents_RunStateChangedEvent e);
 }

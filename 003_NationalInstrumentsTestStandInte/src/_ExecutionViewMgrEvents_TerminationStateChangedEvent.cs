@@ -13,4 +13,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
 			this.newTermState = newTermState;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ExecutionViewMgrEvents.
+	/// </summary>
+	public delegate void _ExecutionViewMgrEvents_TerminationStateChangedEventHandler(object sender, _ExecutionViewMgrEvents_TerminationStateChangedEvent e);
 }

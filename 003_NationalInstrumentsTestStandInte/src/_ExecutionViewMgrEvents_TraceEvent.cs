@@ -17,4 +17,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
 			this.ctxt = ctxt;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ExecutionViewMgrEvents.
+	/// </summary>
+	public delegate void _ExecutionViewMgrEvents_TraceEventHandler(object sender, _ExecutionViewMgrEvents_TraceEvent e);
 }

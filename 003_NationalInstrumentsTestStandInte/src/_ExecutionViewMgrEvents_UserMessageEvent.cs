@@ -13,4 +13,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax {
 			this.uiMsg = uiMsg;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ExecutionViewMgrEvents.
+	/// </summary>
+	public delegate void _ExecutionViewMgrEvents_UserMessageEventHandler(object sender, _ExecutionViewMgrEvents_UserMessageEvent e);
 }

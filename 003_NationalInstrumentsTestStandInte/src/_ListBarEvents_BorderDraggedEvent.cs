@@ -27,4 +27,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ListBarEvents.
+	/// </summary>
+	public delegate void _ListBarEvents_BorderDraggedEventHandler(object sender, _ListBarEvents_BorderDraggedEvent e);
 }

@@ -18,4 +18,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
         
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _ListBarEvents.
+	/// </summary>
+	public delegate void _ListBarEvents_ConnectionActivityEventHandler(object sender, _ListBarEvents_ConnectionActivityEvent e);
 }

@@ -17,4 +17,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 	
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _SequenceFileViewMgrEvents.
+	/// </summary>
+	public delegate void _SequenceFileViewMgrEvents_SequenceChangedEventHandler(object sender, _SequenceFileViewMgrEvents_SequenceChangedEvent e);
 }

@@ -16,4 +16,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 	
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _SequenceFileViewMgrEvents.
+	/// </summary>
+	public delegate void _SequenceFileViewMgrEvents_StepGroupChangedEventHandler(object sender, _SequenceFileViewMgrEvents_StepGroupChangedEvent e);
 }

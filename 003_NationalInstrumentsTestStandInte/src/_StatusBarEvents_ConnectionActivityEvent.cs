@@ -16,4 +16,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 		}
 
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _StatusBarEvents.
+	/// </summary>
+	public delegate void _StatusBarEvents_ConnectionActivityEventHandler(object sender, _StatusBarEvents_ConnectionActivityEvent e);
 }

@@ -20,4 +20,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 			this.y = y;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _StatusBarEvents.
+	/// </summary>
+	public delegate void _StatusBarEvents_MouseUpEventHandler(object sender, _StatusBarEvents_MouseUpEvent e);
 }

@@ -16,4 +16,10 @@ namespace NationalInstruments.TestStand.Interop.UI.Ax
 			this.newHeight = newHeight;
 		}
 	}
+
+	/// <exclude />
+	/// <summary>
+	/// Handler for _StatusBarEvents.
+	/// </summary>
+	public delegate void _StatusBarEvents_ResizedEventHandler(object sender, _StatusBarEvents_ResizedEvent e);
 }
