@@ -67,5 +67,19 @@ namespace Tests
             Assert.Equal(2, engine.Lookups);
             Assert.Equal(new[] { "again" }, received);
         }
+
+        [Fact]
+        public void DisposeUnadvisesTheAttachedSinkSoNoMessageArrivesAfterward()
+        {
+            var received = new List<string>();
+            events.UIMessageEvent += msg => received.Add(msg.StringData);
+            var point = engine.PointFor(typeof(_TEEngineEvents));
+
+            ((System.IDisposable)events).Dispose();
+            Post("late");
+
+            Assert.Equal(new[] { 1 }, point.Unadvised);
+            Assert.Empty(received);
+        }
     }
 }

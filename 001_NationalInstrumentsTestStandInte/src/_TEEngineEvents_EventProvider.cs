@@ -128,6 +128,23 @@ namespace NationalInstruments.TestStand.Interop.API {
         }
         
         public void Dispose() {
+            bool lockTaken = false;
+            try {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if ((m_ConnectionPoint != null)) {
+                    foreach (_TEEngineEvents_SinkHelper tmpSink in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                if (lockTaken) {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
