@@ -42,7 +42,7 @@ namespace NationalInstruments.TestStand.Interop.API {
                         232, 
                         147});
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint = ((IConnectionPoint)(tmp));
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new ArrayList();
         }
         

@@ -27,7 +27,7 @@ namespace NationalInstruments.TestStand.Interop.UI
             temp_Guid = new System.Guid(new byte[] { 132, 96, 103, 190, 172, 97, 213, 17, 142, 250, 0, 80, 218, 197, 0, 24 });
             // A failed lookup throws and leaves both fields null, so the next add runs Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref temp_Guid, out connectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         /// <summary>

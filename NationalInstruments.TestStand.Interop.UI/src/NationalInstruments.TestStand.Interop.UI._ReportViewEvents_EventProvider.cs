@@ -25,7 +25,7 @@ namespace NationalInstruments.TestStand.Interop.UI
             temp_Guid = new System.Guid(new byte[] { 0, 5, 186, 72, 64, 66, 13, 77, 176, 53, 73, 47, 95, 197, 94, 107 });
             // A failed lookup throws and leaves both fields null, so the next add runs Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref temp_Guid, out connectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         /// <summary>

@@ -37,7 +37,7 @@ namespace NationalInstruments.TestStand.Interop.UI {
             // If the container has no connection point for this id, the call throws and both
             // fields keep their null values, so a later add tries again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pCP);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            this.m_ConnectionPoint = pCP;
             // m_ConnectionPoint and the list are set and cleared together, so when Init runs the
             // list is already null and no sink is dropped.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

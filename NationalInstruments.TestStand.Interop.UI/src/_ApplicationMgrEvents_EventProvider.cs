@@ -59,7 +59,7 @@ internal sealed partial class _ApplicationMgrEvents_EventProvider :
         // not supported, this throws, m_ConnectionPoint stays null, and the next add tries the
         // lookup again.
         m_ConnectionPointContainer.FindConnectionPoint (ref EventGUID, out ConnectionPoint);
-        m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) ConnectionPoint;
+        m_ConnectionPoint = ConnectionPoint;
         // The list is created only after the connection point is found. A failed lookup therefore
         // leaves both fields null, and remove treats that state as having no subscriptions.
         m_aEventSinkHelpers = new System.Collections.ArrayList ();

@@ -38,7 +38,7 @@ namespace NationalInstruments.TestStand.Interop.UI
 			// A container with no connection point for this identifier makes this call throw,
 			// leaving both fields unset.
 			m_ConnectionPointContainer.FindConnectionPoint(ref iidGuid, out tmp); 
-			m_ConnectionPoint = (IConnectionPoint) tmp;
+			m_ConnectionPoint = tmp;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		public void add_Click(_ButtonEvents_ClickEventHandler eventHandler)

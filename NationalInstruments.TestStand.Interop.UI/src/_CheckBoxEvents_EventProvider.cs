@@ -35,7 +35,7 @@ namespace NationalInstruments.TestStand.Interop.UI
             // The GUID names the event interface the sink helpers implement. If the container does
             // not offer it, this call throws and the add that triggered Init subscribes nothing.
             m_ConnectionPointContainer.FindConnectionPoint(ref GUID, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -48,7 +48,7 @@ namespace NationalInstruments.TestStand.Interop.UI
             m_ConnectionPointContainer.FindConnectionPoint(
 				ref tempGUID, 
 				out tempConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
             // Each Init starts a fresh list, because remove sets the list to null when the last
             // handler goes.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

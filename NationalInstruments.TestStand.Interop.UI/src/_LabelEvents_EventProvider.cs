@@ -34,7 +34,7 @@ internal sealed partial class _LabelEvents_EventProvider : _LabelEvents_Event, I
         // expose a connection point for exactly this interface.
         Guid riid = new Guid(new byte[] { 35, 209, 15, 197, 191, 153, 210, 17, 147, 183, 0, 160, 36, 17, 235, 230 });
         m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-        m_ConnectionPoint = (IConnectionPoint)ppCP;
+        m_ConnectionPoint = ppCP;
         m_aEventSinkHelpers = new ArrayList();
     }
 

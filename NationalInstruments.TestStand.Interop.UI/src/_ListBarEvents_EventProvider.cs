@@ -39,7 +39,7 @@ namespace NationalInstruments.TestStand.Interop.UI
             Guid listBarEventsIid = new Guid("AB3BA461-DE0C-4411-BC41-32E77802780C");
             // A failing lookup throws out of the add method before any sink is created or stored.
             m_ConnectionPointContainer.FindConnectionPoint(ref listBarEventsIid, out tempConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
             // A new list is made on every Init, because remove sets the list to null when the last
             // sink goes.
             m_aEventSinkHelpers = new ArrayList();

@@ -477,7 +477,7 @@ namespace NationalInstruments.TestStand.Interop.UI
             IConnectionPoint point = null;
             Guid riid = new Guid(new byte[] { 0x8d, 0x99, 250, 0xa6, 0xef, 0x98, 210, 0x11, 0x93, 0xb7, 0, 160, 0x24, 0x11, 0xeb, 230 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint)point;
+            this.m_ConnectionPoint = point;
             // Each new connection gets a new empty list. Every helper from an earlier connection
             // was unadvised before that connection was dropped.
             this.m_aEventSinkHelpers = new ArrayList();

@@ -26,7 +26,7 @@ namespace NationalInstruments.TestStand.Interop.UI
 			// Identifier of the status bar event interface that FindConnectionPoint is asked for.
 			Guid iidGuid = new Guid(new byte[] { 0x8d, 0x42, 0x05, 0xe6, 0x10, 0xeb, 0xae, 0x4d, 0xb6, 0xa3, 0x52, 0x17, 0x3e, 0x45, 0xea, 0x5f });
 			m_ConnectionPointContainer.FindConnectionPoint(ref iidGuid, out tmp); 
-			m_ConnectionPoint = (IConnectionPoint) tmp;
+			m_ConnectionPoint = tmp;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		public void add_MouseDown(_StatusBarEvents_MouseDownEventHandler eventHandler)

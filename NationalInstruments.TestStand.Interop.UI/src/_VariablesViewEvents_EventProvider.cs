@@ -31,7 +31,7 @@ internal sealed partial class _VariablesViewEvents_EventProvider : _VariablesVie
         // Must identify the same event interface that _VariablesViewEvents_SinkHelper implements.
         Guid riid = new Guid(new byte[] { 4, 107, 69, 83, 250, 17, 39, 65, 169, 65, 98, 108, 11, 166, 28, 149 });
         m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-        m_ConnectionPoint = (IConnectionPoint)ppCP;
+        m_ConnectionPoint = ppCP;
         m_aEventSinkHelpers = new ArrayList();
     }
 
