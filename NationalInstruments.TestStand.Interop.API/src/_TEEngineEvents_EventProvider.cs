@@ -24,7 +24,7 @@ namespace NationalInstruments.TestStand.Interop.API {
         /// </summary>
         private void  Init() {
             IConnectionPoint tmp = null;
-            Guid tmp2 = new System.Guid(new byte[] {
+            Guid iid = new System.Guid(new byte[] {
                         176, 
                         28, 
                         1, 
@@ -41,7 +41,7 @@ namespace NationalInstruments.TestStand.Interop.API {
                         104, 
                         232, 
                         147});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tmp);
             m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -123,8 +123,8 @@ namespace NationalInstruments.TestStand.Interop.API {
         /// The argument must implement IConnectionPointContainer, or this cast throws
         /// InvalidCastException.
         /// </summary>
-        public _TEEngineEvents_EventProvider(object a) {
-            m_ConnectionPointContainer = ((IConnectionPointContainer)(a));
+        public _TEEngineEvents_EventProvider(object source) {
+            m_ConnectionPointContainer = ((IConnectionPointContainer)(source));
         }
         
         public void Dispose() {
