@@ -77,7 +77,7 @@ namespace NationalInstruments.TestStand.Interop.API
     /// can bind either through the vtable or through IDispatch by DispId. Both paths must stay in
     /// step with the engine's type library.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("1BF6BEC0-BE7D-11D1-A3EB-006008CA11D4")]
     public interface EditArgs
@@ -233,7 +233,7 @@ namespace NationalInstruments.TestStand.Interop.API
     /// get and set must stay in place.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("3DA95120-A5C4-44FF-AA5B-36E18A90669D")]
     public interface EditTimeMenuItem
     {
@@ -434,7 +434,7 @@ namespace NationalInstruments.TestStand.Interop.API
     /// the usual COM collection conventions.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("A4834F0B-A6A7-4485-B306-AFC7607E81CF")]
     public interface EditTimeMenuItems : System.Collections.IEnumerable
     {

@@ -8,7 +8,7 @@ namespace NationalInstruments.TestStand.Interop.API
     /// DispIds must match the engine's type library, so do not renumber them.
     /// </summary>
     [Guid("0E2FC01E-04B2-4FF5-8A57-8CBF8D922076")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     [ComImport]
     public interface ExecutionOutputRecordStream
     {

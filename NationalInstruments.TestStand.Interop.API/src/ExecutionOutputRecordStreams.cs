@@ -7,7 +7,7 @@ namespace NationalInstruments.TestStand.Interop.API
     /// Collection keyed by stream name. It is a dual, non-extensible dispatch interface (4288).
     /// </summary>
     [Guid("BE7CA7E3-0420-477F-BFF6-57F201CEE649")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     [ComImport]
     public interface ExecutionOutputRecordStreams
     {

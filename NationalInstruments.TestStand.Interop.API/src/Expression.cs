@@ -8,7 +8,7 @@ namespace NationalInstruments.TestStand.Interop.API
     /// library.
     /// </summary>
     [Guid("E7495E94-98E0-4D89-BFEA-3F850F0A0399")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(4160)]
     [ComImport]
     public interface Expression
     {

@@ -7,7 +7,7 @@ namespace NationalInstruments.TestStand.Interop.API
     /// Dual dispatch interface (4160). All four properties can be read and written.
     /// </summary>
     [Guid("BB1AAC62-B7C6-49B4-8B5B-3616EDD86C7A")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(4160)]
     [ComImport]
     public interface ExternalReportViewer
     {

@@ -9,7 +9,7 @@ namespace NationalInstruments.TestStand.Interop.API
     /// member below.
     /// </summary>
     [Guid("FB6264D6-05B4-40CB-902D-46834D109C76")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(4160)]
     [ComImport]
     public interface ExternalReportViewers : System.Collections.IEnumerable
     {

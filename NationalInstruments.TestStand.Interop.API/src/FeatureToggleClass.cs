@@ -5,8 +5,8 @@ namespace NationalInstruments.TestStand.Interop.API
     
     [ComImport]
     [Guid("81A3ABB8-D42C-42A4-B69D-331D4CE4685B")]
-    [TypeLibType((short)530)]
-    [ClassInterface((short)0)]
+    [TypeLibType(530)]
+    [ClassInterface(ClassInterfaceType.None)]
     public class FeatureToggleClass : IFeatureToggle, FeatureToggle
     {
         /// <summary>

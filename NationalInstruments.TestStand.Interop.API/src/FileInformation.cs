@@ -7,7 +7,7 @@ namespace NationalInstruments.TestStand.Interop.API
     /// Dual dispatch interface (4160). Every property is read-only.
     /// </summary>
     [Guid("75109EDF-CDFC-4D12-A461-971DC9089859")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(4160)]
     [ComImport]
     public interface FileInformation
     {

@@ -11,7 +11,7 @@ namespace NationalInstruments.TestStand.Interop.API
     /// <summary>
     /// Additional members for 'FlexCStep' type.
     /// </summary>
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public abstract class FlexCStepAdditions
     {
         /// <summary>

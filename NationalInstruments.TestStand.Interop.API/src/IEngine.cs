@@ -11,14 +11,14 @@ namespace NationalInstruments.TestStand.Interop.API;
 /// </summary>
 [ComImport]
 [Guid("B2794EF5-C0B6-11D0-939C-0020AF68E893")]
-[TypeLibType((short)4176)]
+[TypeLibType(4176)]
 public interface IEngine
 {
     [DispId(1)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     void ShutDown([In] bool final);
     [DispId(10)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [return: MarshalAs(UnmanagedType.Interface)]
     SequenceFile GetSequenceFile([In][MarshalAs(UnmanagedType.BStr)] string seqFilePath, [In][Optional][DefaultParameterValue(107)] int getSeqFileFlags);
@@ -27,7 +27,7 @@ public interface IEngine
     [return: MarshalAs(UnmanagedType.Interface)]
     SequenceFile NewSequenceFile();
     [DispId(12)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     void ReleaseSequenceFile([In][MarshalAs(UnmanagedType.Interface)] SequenceFile sequenceFileToRelease);
     [DispId(30)]
@@ -53,7 +53,7 @@ public interface IEngine
     [DispId(73)]
     bool CurrentUserHasPrivilege([In][MarshalAs(UnmanagedType.BStr)] string privilegeName);
     [return: MarshalAs(UnmanagedType.Interface)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(74)]
     User GetUserProfile([In][MarshalAs(UnmanagedType.BStr)] string userProfileName);
@@ -66,7 +66,7 @@ public interface IEngine
     [return: MarshalAs(UnmanagedType.Interface)]
     Execution NewExecution([MarshalAs(UnmanagedType.Interface), In] SequenceFile sequenceFileParam, [MarshalAs(UnmanagedType.BStr), In] string sequenceNameParam, [In][MarshalAs(UnmanagedType.Interface)] SequenceFile processModelParam, [In] bool breakAtFirstStep, [In] int executionTypeMaskParam, [Optional][MarshalAs(UnmanagedType.Struct), In] object sequenceArgsParam, [Optional][MarshalAs(UnmanagedType.Struct), In] object editArgsParam, [Optional][MarshalAs(UnmanagedType.Struct), In] object InteractiveArgsParam);
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(111)]
     [return: MarshalAs(UnmanagedType.Interface)]
     Execution CallFrontEndCallback([In][MarshalAs(UnmanagedType.BStr)] string sequenceNameParam, [In][MarshalAs(UnmanagedType.Interface)] PropertyObject argumentList);
@@ -79,7 +79,7 @@ public interface IEngine
     [DispId(114)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     void TerminateAll();
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [return: MarshalAs(UnmanagedType.Interface)]
     [DispId(115)]
@@ -98,7 +98,7 @@ public interface IEngine
     PropertyObject NewPropertyObject([In] PropertyValueTypes ValueType, [In] bool asArray, [In][MarshalAs(UnmanagedType.BStr)] string typeNameParam, [In] int options);
     [DispId(190)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void RegisterUIMessageCallback([In] int callbackFuncAddr);
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [return: MarshalAs(UnmanagedType.Interface)]
@@ -120,10 +120,10 @@ public interface IEngine
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     bool DisplayOptionsDialog([In][MarshalAs(UnmanagedType.BStr)] string dlgTitle, [In] bool readOnly, [In] bool modalToAppMainWind);
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(215)]
     void DisplayRunTimeErrorDialog([In][MarshalAs(UnmanagedType.BStr)] string dlgTitle, [In][MarshalAs(UnmanagedType.BStr)] string errorMessage, [In] bool inCleanupStepGroup, [In] bool modalToAppMainWind, out bool displayOnNextError, out bool suspendExecution, out RTEOptions runTimeErrorAction);
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(216)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     bool DisplayOpenFileDialog([In][MarshalAs(UnmanagedType.BStr)] string dlgTitle, [In][MarshalAs(UnmanagedType.BStr)] string okButtonText, [In][MarshalAs(UnmanagedType.BStr)] string initialPath, [In] bool modalToAppMainWind, [Out][MarshalAs(UnmanagedType.BStr)] out string selectedPath, [Out][MarshalAs(UnmanagedType.BStr)] out string absolutePath, [Optional][DefaultParameterValue(0)] [In] int openFileDialogFlags, [Optional][MarshalAs(UnmanagedType.BStr)] [DefaultParameterValue("")] [In] string defaultExtension, [Optional][DefaultParameterValue(4100)] [In] int win32Flags, [Optional][MarshalAs(UnmanagedType.BStr)] [DefaultParameterValue("")] [In] string fileFilter, [Optional][MarshalAs(UnmanagedType.Struct)] [In] object currentSequenceFile);
@@ -139,7 +139,7 @@ public interface IEngine
     [DispId(220)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     bool DisplayPreconditionDialog([In][MarshalAs(UnmanagedType.BStr)] string dlgTitle, [In][MarshalAs(UnmanagedType.Interface)] Sequence Sequence, [In] bool readOnly, [In] bool modalToAppMainWind, [Optional][MarshalAs(UnmanagedType.Struct)] [In] object initialStep);
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(221)]
     bool DisplayBrowseExprDialog([In][MarshalAs(UnmanagedType.BStr)] string dlgTitle, [In][MarshalAs(UnmanagedType.Interface)] SequenceContext sequenceContextParam, [In][MarshalAs(UnmanagedType.BStr)] string expressionIn, [In] int selectionStartIn, [In] int selectionEndIn, [In][MarshalAs(UnmanagedType.BStr)] string initialVariableName, [In] bool usesCRLF, [In] bool modalToAppMainWind, [Out][MarshalAs(UnmanagedType.BStr)] out string expressionOut, out int selectionStartOut, out int selectionEndOut);
@@ -156,39 +156,39 @@ public interface IEngine
     [DispId(225)]
     bool DisplayLoopOnStepsDialog([In][MarshalAs(UnmanagedType.BStr)] string dlgTitle, [In][MarshalAs(UnmanagedType.Interface)] Step selectedStep, [In] bool modalToAppMainWnd, out int loopCountValue, [Out][MarshalAs(UnmanagedType.BStr)] out string stopExpressionValue);
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(240)]
     int ConstructToolMenus([Optional][MarshalAs(UnmanagedType.Struct)] [In] object editArgsParam);
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(241)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     int GetNumToolMenus();
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(242)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     int GetNumToolMenuItems([In] int menuIndex);
     [DispId(243)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void GetToolMenuItemInfo([In] int menuIndex, [In] int itemIndex, [Out][MarshalAs(UnmanagedType.BStr)] out string itemText, out int subMenuIndex, out bool enabled, out int uniqueItemID);
     [DispId(244)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     void GetToolMenuItemInfoWithID([In] int uniqueItemID, [Out][MarshalAs(UnmanagedType.BStr)] out string itemText, out int subMenuIndex, out bool enabled);
     [DispId(245)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     void InvokeToolMenuItem([In] int menuIndex, [In] int itemIndex);
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(246)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     void InvokeToolMenuItemWithID([In] int uniqueItemID);
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(247)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     void EvalToolMenuItemExprs([Optional][MarshalAs(UnmanagedType.Struct)] [In] object editArgsParam);
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(260)]
     bool FindFile([In][MarshalAs(UnmanagedType.BStr)] string fileToFind, [Out][MarshalAs(UnmanagedType.BStr)] out string absolutePath, out bool userCancelled, [Optional][DefaultParameterValue(FindFilePromptOptions.FindFile_PromptHonorUserPreference)] [In] FindFilePromptOptions promptOption, [Optional][DefaultParameterValue(FindFileSearchListOptions.FindFile_AddDirToSrchList_Ask)] [In] FindFileSearchListOptions srchListOption, [Optional][DefaultParameterValue(false)] [In] bool isCommand, [Optional][MarshalAs(UnmanagedType.Struct)] [In] object currentSequenceFile);
     [DispId(261)]
@@ -213,7 +213,7 @@ public interface IEngine
     void LaunchExternalViewer([In][MarshalAs(UnmanagedType.BStr)] string FilePath);
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(284)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     int NotifyStartOfModalDialog();
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(285)]
@@ -252,9 +252,9 @@ public interface IEngine
     void let_MasterEngine([In][MarshalAs(UnmanagedType.IDispatch)] object MasterEngine);
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(411)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void GetToolMenuItemInfoEx([In] int menuIndex, [In] int itemIndex, [Out][MarshalAs(UnmanagedType.BStr)] out string itemText, out int subMenuIndex, out int itemAttributes, out int uniqueItemID);
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(412)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     void GetToolMenuItemInfoWithIDEx([In] int uniqueItemID, [Out][MarshalAs(UnmanagedType.BStr)] out string itemText, out int subMenuIndex, out int itemAttributes);
@@ -308,7 +308,7 @@ public interface IEngine
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(451)]
     bool GetProductRegistrationInfo([Out][MarshalAs(UnmanagedType.BStr)] out string userName, [Out][MarshalAs(UnmanagedType.BStr)] out string companyName, [Out][MarshalAs(UnmanagedType.BStr)] out string serialNumber);
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(452)]
     bool SetProductRegistrationInfo([In][MarshalAs(UnmanagedType.BStr)] string userName, [In][MarshalAs(UnmanagedType.BStr)] string companyName, [In][MarshalAs(UnmanagedType.BStr)] string serialNumber);
@@ -368,11 +368,11 @@ public interface IEngine
     [DispId(480)]
     PropertyObject GetInsertStepMenuStructure([In][MarshalAs(UnmanagedType.Interface)] PropertyObjectFile SelectedFile, [In] int hiddenFlags);
     [DispId(481)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     bool DisplayStepTypeMenuEditor([In][MarshalAs(UnmanagedType.BStr)] string dlgTitle, [In] bool forSubsteps, [In] int dlgOptions = 0);
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(482)]
     void LoadTypePaletteFiles();
     [DispId(483)]
@@ -386,7 +386,7 @@ public interface IEngine
     void SetTypePaletteFileList([In] PropertyObjectFile[] typePaletteFiles);
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(501)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [return: MarshalAs(UnmanagedType.Interface)]
     PropertyObject GetToolMenuStructure();
     [DispId(503)]
@@ -427,7 +427,7 @@ public interface IEngine
     [return: MarshalAs(UnmanagedType.Interface)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     Execution NewHierarchicalExecution([In] Step[] sequenceCallSteps, [In] int HierarchicalExecutionFlags, [MarshalAs(UnmanagedType.Interface), In] SequenceFile sequenceFileParam, [MarshalAs(UnmanagedType.BStr), In] string sequenceNameParam, [In][MarshalAs(UnmanagedType.Interface)] SequenceFile processModelParam, [In] bool breakAtFirstStep, [In] int executionTypeMaskParam, [Optional][MarshalAs(UnmanagedType.Struct), In] object sequenceArgsParam, [Optional][MarshalAs(UnmanagedType.Struct), In] object editArgsParam, [Optional][MarshalAs(UnmanagedType.Struct), In] object InteractiveArgsParam);
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(518)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     bool DisplayEditNumericFormatDialog([In][MarshalAs(UnmanagedType.BStr)] string dlgTitle, [MarshalAs(UnmanagedType.BStr)] [In][Out] ref string NumericFormat, [In] int dlgOptions = 0, [In] double sampleNumber = 1.5);
@@ -567,7 +567,7 @@ public interface IEngine
     [DispId(588)]
     User GetUserGroup([In][MarshalAs(UnmanagedType.BStr)] string userGroupName);
     [return: MarshalAs(UnmanagedType.Interface)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(600)]
     SequenceFileDiffer DiffSequenceFiles([In][MarshalAs(UnmanagedType.Interface)] SequenceFile sequenceFile1Param, [In][MarshalAs(UnmanagedType.Interface)] SequenceFile sequenceFile2Param, [In] int options = 0);
@@ -580,7 +580,7 @@ public interface IEngine
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     UndoItemCreator NewUndoItemCreator([In] EditKinds kindParam, [In][MarshalAs(UnmanagedType.Interface)] PropertyObjectFile editedFileParam, [In][MarshalAs(UnmanagedType.BStr)] string editDescription = "");
     [DispId(603)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [return: MarshalAs(UnmanagedType.Interface)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     OutputMessages GetOutputMessages();
@@ -615,7 +615,7 @@ public interface IEngine
     EvaluationTypes NewEvaluationTypes([In] int initialPropertyValueTypes = -1);
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(614)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     bool DisplayEditNumericFormatDialogEx([In][MarshalAs(UnmanagedType.BStr)] string dlgTitle, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string NumericFormat, out bool validFormat, [In] int dlgOptions = 0, [In] double sampleNumber = 1.5);
     [DispId(616)]
     [return: MarshalAs(UnmanagedType.Interface)]
@@ -711,7 +711,7 @@ public interface IEngine
     [DispId(1003)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     string GetEnvironmentPath();
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(1004)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     bool DisplayEnvironmentConfigurationDialog([Optional][DefaultParameterValue(0)] [In] int dlgOptions, [Optional][DefaultParameterValue("")] [MarshalAs(UnmanagedType.BStr)] [In, Out] ref string Path);

@@ -11,10 +11,10 @@ namespace NationalInstruments.TestStand.Interop.API
 	public interface IUIStyle
 	{
 		/// <summary>
-		/// TypeLibFunc value 64 marks this member hidden in the type library.
+		/// TypeLibFunc FHidden marks this member hidden in the type library.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.TypeLibFunc((short) 64)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[System.Runtime.InteropServices.DispId(1)]
 		void SetStyle([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string styleString);
 

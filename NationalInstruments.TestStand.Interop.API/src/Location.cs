@@ -4,7 +4,7 @@ namespace NationalInstruments.TestStand.Interop.API {
     /// the vtable or through IDispatch; the DispId values and member order must stay matched to the
     /// type library or late-bound and early-bound callers will reach different members.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("17DE8180-C3DA-11D1-A3EB-006008CA11D4")]
     public interface InteractiveContext {
@@ -75,10 +75,10 @@ namespace NationalInstruments.TestStand.Interop.API {
         InternalStartupOption_TestStandReserved1 = 1,
     }
     /// <summary>
-    /// TypeLib flag 16 marks this as hidden; the class only carries constants and is abstract so it
+    /// TypeLib flag FHidden marks this as hidden; the class only carries constants and is abstract so it
     /// is never instantiated.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public abstract class LVStepAdditions {
         
         /// <summary>
@@ -175,7 +175,7 @@ namespace NationalInstruments.TestStand.Interop.API {
     /// Also dual; every property below has a getter and setter under the same DispId, as COM
     /// property get/put pairs require.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("85C7D475-D930-44B0-BF82-12D2623B727F")]
     public interface Location {

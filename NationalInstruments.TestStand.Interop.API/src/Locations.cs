@@ -13,7 +13,7 @@ namespace NationalInstruments.TestStand.Interop.API
     /// through the vtable, so members must stay in the declared order; adding, removing or
     /// reordering them shifts every later slot.
     /// </summary>
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(4160)]
     [ComImportAttribute()]
     [GuidAttribute("C9B8BBFC-3700-4C2F-846F-F5238737585E")]
     public interface Locations : IEnumerable
@@ -303,7 +303,7 @@ namespace NationalInstruments.TestStand.Interop.API
     /// Same dual-interface layout as Locations, so declaration order is binary layout and DispIds
     /// must stay as they are.
     /// </summary>
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(4160)]
     [ComImportAttribute()]
     [GuidAttribute("56B1C191-2944-4E90-852A-B9C7A3D601BC")]
     public interface Module
@@ -415,11 +415,11 @@ namespace NationalInstruments.TestStand.Interop.API
         }
         
         /// <summary>
-        /// TypeLibFunc 64 is the hidden flag, so type-library browsers do not list this member,
+        /// TypeLibFunc FHidden is the hidden flag, so type-library browsers do not list this member,
         /// although it stays callable.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [DispIdAttribute(204)]
         void ClearUnmappedArgumentValues();
         

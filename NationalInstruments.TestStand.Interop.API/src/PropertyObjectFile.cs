@@ -9,7 +9,7 @@ namespace NationalInstruments.TestStand.Interop.API
 	/// </summary>
 	[ComImport]
 	[Guid("9F2DBE40-1DBC-11D3-AFA0-006097B79EF5")]
-	[TypeLibType((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface PropertyObjectFile
 	{
 

@@ -9,7 +9,7 @@ namespace NationalInstruments.TestStand.Interop.API
 	/// </summary>
 	[ComImport]
 	[Guid("606104E9-6EDE-469C-A1FC-181ACC1856BC")]
-	[TypeLibType((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface PropertyObjectType
 	{
 		/// <summary>

@@ -9,7 +9,7 @@ namespace NationalInstruments.TestStand.Interop.API
 	/// </summary>
 	[ComImport]
 	[Guid("46B7B2C4-263E-11D2-AA63-00C04F991648")]
-	[TypeLibType((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface RExecutor
 	{
 		/// <summary>

@@ -56,7 +56,7 @@ namespace NationalInstruments.TestStand.Interop.API {
         /// Hidden from type-library browsers but still callable. It takes a SequenceFile, whereas
         /// the Ex variant below takes EditArgs instead.
         /// </summary>
-        [TypeLibFuncAttribute(((System.Int16)(64)))] // System.Runtime.InteropServices.TypeLibFuncFlags.FHidden
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)] // System.Runtime.InteropServices.TypeLibFuncFlags.FHidden
         [DispIdAttribute(8)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -66,7 +66,7 @@ namespace NationalInstruments.TestStand.Interop.API {
         /// Hidden like the name-expression evaluator above. The Ex variant takes EditArgs instead
         /// of a SequenceFile.
         /// </summary>
-        [TypeLibFuncAttribute(((System.Int16)(64)))] // System.Runtime.InteropServices.TypeLibFuncFlags.FHidden
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)] // System.Runtime.InteropServices.TypeLibFuncFlags.FHidden
         [DispIdAttribute(9)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool EvalEntryPointEnabledExpression([InAttribute()] [MarshalAs(UnmanagedType.Interface)] SequenceFile sequenceFileParam);
@@ -178,12 +178,12 @@ namespace NationalInstruments.TestStand.Interop.API {
         /// </summary>
         [DispIdAttribute(58)]
         bool GotoCleanupOnFailure {
-            [TypeLibFuncAttribute(((System.Int16)(64)))] // System.Runtime.InteropServices.TypeLibFuncFlags.FHidden
+            [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)] // System.Runtime.InteropServices.TypeLibFuncFlags.FHidden
             [DispIdAttribute(58)]
             [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [param: InAttribute()]
-            [TypeLibFuncAttribute(((System.Int16)(64)))] // System.Runtime.InteropServices.TypeLibFuncFlags.FHidden
+            [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)] // System.Runtime.InteropServices.TypeLibFuncFlags.FHidden
             [DispIdAttribute(58)]
             [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             set;
@@ -227,12 +227,12 @@ namespace NationalInstruments.TestStand.Interop.API {
         /// GetBreakOnEndSettings and SetBreakOnEndSettings also carry enabled state, pass count and
         /// condition.
         /// </summary>
-        [TypeLibFuncAttribute(((System.Int16)(64)))] // System.Runtime.InteropServices.TypeLibFuncFlags.FHidden
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)] // System.Runtime.InteropServices.TypeLibFuncFlags.FHidden
         [DispIdAttribute(13)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool GetBreakOnEnd([InAttribute()] StepGroups stepGroupParam, [Optional()] [InAttribute()] [MarshalAs(UnmanagedType.Struct)] object executionParam);
         
-        [TypeLibFuncAttribute(((System.Int16)(64)))] // System.Runtime.InteropServices.TypeLibFuncFlags.FHidden
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)] // System.Runtime.InteropServices.TypeLibFuncFlags.FHidden
         [DispIdAttribute(14)]
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetBreakOnEnd([InAttribute()] StepGroups stepGroupParam, [InAttribute()] bool breakOnEnd, [Optional()] [InAttribute()] [MarshalAs(UnmanagedType.Struct)] object executionParam);
@@ -457,7 +457,7 @@ namespace NationalInstruments.TestStand.Interop.API {
     /// Hidden from type-library browsers. The class is abstract and holds only constants, so it is
     /// used for its names and never instantiated.
     /// </summary>
-    [TypeLibTypeAttribute(16)] // System.Runtime.InteropServices.TypeLibTypeFlags.FHidden
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)] // System.Runtime.InteropServices.TypeLibTypeFlags.FHidden
     public abstract class SequenceCallStepAdditions {
         
         /// <summary>

@@ -11,7 +11,7 @@ namespace NationalInstruments.TestStand.Interop.API
   /// by name or index, insert and remove sequences, load and unload the file's model, and save the file.
   /// Use SequenceFile::AsPropertyObjectFile to reach the properties and methods of the file as a whole.
   /// </summary>
-  [TypeLibType(((short)(4160)))]
+  [TypeLibType(4160)]
   [Guid("B2794EF9-C0B6-11D0-939C-0020AF68E893")]
   [ComImport()]
   public interface SequenceFile
@@ -44,7 +44,7 @@ namespace NationalInstruments.TestStand.Interop.API
     /// <summary>
     /// Inserts the specified sequence into the sequence file.
     /// </summary>
-    [TypeLibFunc(((short)(64)))]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(4)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     void InsertSequence([In()] [MarshalAs(UnmanagedType.Interface)] Sequence sequenceToInsert);
@@ -461,7 +461,7 @@ namespace NationalInstruments.TestStand.Interop.API
   /// of a sequence file. Callers can retrieve information about differences in the specified
   /// structure.
   /// </summary>
-  [TypeLibType(((short)(4176)))]
+  [TypeLibType(4176)]
   [Guid("4223BC15-3914-4773-A5F0-FF9D301B2B8C")]
   [ComImport()]
   public interface SequenceFileDifferenceSection
@@ -645,7 +645,7 @@ namespace NationalInstruments.TestStand.Interop.API
   /// <summary>
   /// This collection represents the sections contained within a SequenceFileDifferenceSection object.
   /// </summary>
-  [TypeLibType(((short)(4176)))]
+  [TypeLibType(4176)]
   [Guid("4920E6D7-28F8-4EF1-A575-191DDFD4BC1D")]
   [ComImport()]
   public interface SequenceFileDifferenceSections : IEnumerable
@@ -692,7 +692,7 @@ namespace NationalInstruments.TestStand.Interop.API
   /// This interface represents an algorithm that finds the differences between two versions
   /// of a sequence file. It also allows the user to update the differences from a difference section.
   /// </summary>
-  [TypeLibType(((short)(4176)))]
+  [TypeLibType(4176)]
   [Guid("8F02B14C-D72E-4AB7-B54E-E8716680BEC8")]
   [ComImport()]
   public interface SequenceFileDiffer
@@ -730,7 +730,7 @@ namespace NationalInstruments.TestStand.Interop.API
   /// <summary>
   /// This abstract class contains the options for comparing sequence files.
   /// </summary>
-  [TypeLibType(((short)(16)))]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
   public abstract class SequenceFileDifferOptions
   {
     
@@ -750,7 +750,7 @@ namespace NationalInstruments.TestStand.Interop.API
   /// <summary>
   /// Specifies the kinds of differences found between sequence files.
   /// </summary>
-  [TypeLibType(((short)(16)))]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
   public abstract class SequenceFileDifferenceType
   {
     

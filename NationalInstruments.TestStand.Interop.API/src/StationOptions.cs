@@ -208,12 +208,12 @@ namespace NationalInstruments.TestStand.Interop.API
         int FileModificationIndicatorPolicy { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3e)] get; [DispId(0x3e), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
 
         /// <summary>
-        /// The TypeLibFunc flag 0x40 on both accessors marks this member as hidden in the type
+        /// The TypeLibFunc flag FHidden on both accessors marks this member as hidden in the type
         /// library, so browsers and IntelliSense may not list it; DefaultCPUAffinityForThreadsEx
         /// below is the 64-bit form of the same kind of setting.
         /// </summary>
         [DispId(0x3f)]
-        int DefaultCPUAffinityForThreads { [DispId(0x3f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3f), TypeLibFunc((short) 0x40)] [param: In] set; }
+        int DefaultCPUAffinityForThreads { [DispId(0x3f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3f), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         /// <summary>
         /// A double, so fractional delays are accepted as they are passed to the server.

@@ -23,9 +23,9 @@ namespace NationalInstruments.TestStand.Interop.API
 
 		/// <summary>
 		/// Pair every BeginEdit with EndEdit so the engine can capture the state before and after
-		/// the edit. TypeLibFunc(64) marks the member as hidden in the type library.
+		/// the edit. TypeLibFunc(TypeLibFuncFlags.FHidden) marks the member as hidden in the type library.
 		/// </summary>
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(2)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void BeginEdit([In][MarshalAs(UnmanagedType.Interface)] PropertyObject obj);

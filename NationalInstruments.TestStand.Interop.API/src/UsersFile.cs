@@ -40,15 +40,15 @@ namespace NationalInstruments.TestStand.Interop.API
 		[DispId(2)]
 		PropertyObject UserProfileList
 		{
-			// UserProfileList is hidden in the type library through TypeLibFunc(64).
+			// UserProfileList is hidden in the type library through TypeLibFunc(TypeLibFuncFlags.FHidden).
 			[DispId(2)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
 			[DispId(2)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.Interface)]
 			set;

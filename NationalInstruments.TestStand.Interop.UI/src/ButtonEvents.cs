@@ -1,13 +1,13 @@
 namespace NationalInstruments.TestStand.Interop.UI {
 
     /// <summary>
-    /// This is a ComImport dispinterface (InterfaceType 2 is InterfaceIsIDispatch, and TypeLibType
-    /// 4096 is FDispatchable). Calls are matched by DispId, not by method name or order, so the
+    /// This is a ComImport dispinterface (InterfaceIsIDispatch, and TypeLibType
+    /// FDispatchable). Calls are matched by DispId, not by method name or order, so the
     /// DispIds and the Guid must stay exactly as the source type library defines them.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("A6FA9990-98EF-11D2-93B7-00A02411EBE6")]
     public interface _ButtonEvents {
 

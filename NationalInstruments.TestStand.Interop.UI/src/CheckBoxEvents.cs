@@ -1,12 +1,12 @@
 namespace NationalInstruments.TestStand.Interop.UI {
 
     /// <summary>
-    /// This dispinterface is dispatched by DispId (InterfaceType 2 with the FDispatchable flag
-    /// 4096). The Guid and every DispId must match the source type library or events will not bind.
+    /// This dispinterface is dispatched by DispId (InterfaceIsIDispatch with the FDispatchable flag).
+    /// The Guid and every DispId must match the source type library or events will not bind.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("19551B0F-E624-4E2A-9073-03FA7B50899D")]
     public interface _CheckBoxEvents {
 

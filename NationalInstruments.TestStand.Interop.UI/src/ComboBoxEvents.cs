@@ -1,13 +1,13 @@
 namespace NationalInstruments.TestStand.Interop.UI {
 
     /// <summary>
-    /// This dispinterface is bound by DispId (InterfaceType 2, TypeLibType 4096 FDispatchable). It
+    /// This dispinterface is bound by DispId (InterfaceIsIDispatch, FDispatchable). It
     /// defines no mouse events, and its custom DispIds differ from those of the button and check
     /// box, so it cannot share their numbering.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("BE676084-61AC-11D5-8EFA-0050DAC50018")]
     public interface _ComboBoxEvents {
 

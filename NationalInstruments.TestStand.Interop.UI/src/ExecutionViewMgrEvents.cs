@@ -4,8 +4,8 @@ namespace NationalInstruments.TestStand.Interop.UI {
     /// Notifies sink of various events that occur in an ExecutionView.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("F0D4F1EE-EEC3-4F36-9B50-9BEB2321804A")]
     public interface _ExecutionViewMgrEvents {
 

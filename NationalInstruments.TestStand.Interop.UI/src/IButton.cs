@@ -10,7 +10,7 @@ namespace NationalInstruments.TestStand.Interop.UI {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("A6FA998E-98EF-11D2-93B7-00A02411EBE6")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IButton {
         
         /// <summary>

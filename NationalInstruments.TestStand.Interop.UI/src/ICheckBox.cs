@@ -9,7 +9,7 @@ namespace NationalInstruments.TestStand.Interop.UI {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("661BD29B-11CC-4666-B4B8-C9DE53E5F1AB")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface ICheckBox {
         
         [System.Runtime.InteropServices.DispIdAttribute(-512)]

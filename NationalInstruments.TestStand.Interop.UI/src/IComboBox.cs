@@ -10,7 +10,7 @@ namespace NationalInstruments.TestStand.Interop.UI {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("BE676080-61AC-11D5-8EFA-0050DAC50018")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IComboBox {
         
         [System.Runtime.InteropServices.DispIdAttribute(-522)]

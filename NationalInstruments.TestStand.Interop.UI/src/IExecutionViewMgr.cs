@@ -9,7 +9,7 @@ namespace NationalInstruments.TestStand.Interop.UI {
     /// type library because calls bind by slot and id.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("0B2D723F-0A05-40FE-A0FC-362EF92A1DCB")]
     public interface IExecutionViewMgr {
         

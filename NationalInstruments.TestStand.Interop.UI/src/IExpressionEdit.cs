@@ -9,7 +9,7 @@ namespace NationalInstruments.TestStand.Interop.UI {
     /// numbers, not positions, identify each member for late binding.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("FDD24392-1132-424D-BF4B-77F0F0801F7A")]
     public interface IExpressionEdit {
         

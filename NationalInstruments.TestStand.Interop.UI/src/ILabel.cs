@@ -9,7 +9,7 @@ namespace NationalInstruments.TestStand.Interop.UI {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("C50FD121-99BF-11D2-93B7-00A02411EBE6")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface ILabel {
         
         [System.Runtime.InteropServices.DispIdAttribute(-522)]

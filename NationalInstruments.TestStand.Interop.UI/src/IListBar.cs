@@ -10,7 +10,7 @@ namespace NationalInstruments.TestStand.Interop.UI {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5CA55AC1-A7F1-470C-9094-3DBEEFE0ACF9")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IListBar {
         
         [System.Runtime.InteropServices.DispIdAttribute(2)]

@@ -7,7 +7,7 @@ namespace NationalInstruments.TestStand.Interop.UI {
     /// List box wrapper; attribute order differs from the other files but has no effect on binding.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("A6FA998B-98EF-11D2-93B7-00A02411EBE6")]
     public interface IListBox {
         

@@ -9,7 +9,7 @@ namespace NationalInstruments.TestStand.Interop.UI
 	/// wrapper, so member order and dispatch IDs must match the registered type library exactly.
 	/// </summary>
 	[global::System.Runtime.InteropServices.GuidAttribute("F54F4EBA-497C-11D5-8EEB-0050DAC50018")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	public interface IReportView
 	{
@@ -27,11 +27,11 @@ namespace NationalInstruments.TestStand.Interop.UI
 		void UpdateFromExecution([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::NationalInstruments.TestStand.Interop.API.Execution exec);
 		
 		/// <summary>
-		/// TypeLibFunc flag 64 hides this member from browsers; the result comes back as a
+		/// TypeLibFunc flag FHidden hides this member from browsers; the result comes back as a
 		/// late-bound IDispatch object.
 		/// </summary>
 		[global::System.Runtime.InteropServices.DispIdAttribute(4)]
-		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+		[global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		object GetHTMLCtrl();

@@ -9,7 +9,7 @@ namespace NationalInstruments.TestStand.Interop.UI
 	/// dispatch IDs must stay as declared.
 	/// </summary>
 	[global::System.Runtime.InteropServices.GuidAttribute("817D7C9A-8F4B-4BB7-AEA6-E118CEB0F823")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	public interface ISequenceFileViewMgr
 	{

@@ -9,7 +9,7 @@ namespace NationalInstruments.TestStand.Interop.UI
 	/// type library.
 	/// </summary>
 	[global::System.Runtime.InteropServices.GuidAttribute("34B7E073-5533-4A8A-A651-1230C0E6500A")]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
 	public interface ISequenceView
 	{

@@ -9,7 +9,7 @@ namespace NationalInstruments.TestStand.Interop.UI
 	/// late-bound access.
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
 	[global::System.Runtime.InteropServices.GuidAttribute("9CE1ADA4-09A8-4158-B1E2-F3489316E12B")]
 	[global::System.Reflection.DefaultMember("Panes")]
 	public interface IStatusBar

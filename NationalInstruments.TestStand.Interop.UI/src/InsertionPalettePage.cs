@@ -6,7 +6,7 @@ namespace NationalInstruments.TestStand.Interop.UI
 	/// One page of the step insertion palette, exposed through COM.
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
 	[global::System.Runtime.InteropServices.GuidAttribute("80ABAEF2-FDE0-4178-B2BD-BF7AB69BF5B6")]
 	public interface InsertionPalettePage
 	{

@@ -6,7 +6,7 @@ namespace NationalInstruments.TestStand.Interop.UI
 	/// COM collection of palette pages; it also implements IEnumerable so it works with foreach.
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComImportAttribute()]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
 	[global::System.Runtime.InteropServices.GuidAttribute("56B8E2D2-1795-4644-AD26-639F29E32B78")]
 	public interface InsertionPalettePages : global::System.Collections.IEnumerable
 	{

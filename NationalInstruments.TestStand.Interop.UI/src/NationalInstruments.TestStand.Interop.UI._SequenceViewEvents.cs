@@ -5,11 +5,11 @@ namespace NationalInstruments.TestStand.Interop.UI
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch-only event source interface (InterfaceType 2 is InterfaceIsIDispatch), so the
+    /// Dispatch-only event source interface (InterfaceIsIDispatch), so the
     /// control fires each event by DispId; the Guid and every DispId must stay as they are or
     /// handlers stop being called.
     /// </summary>
-    [ComImport, Guid("00FD8004-A80B-4E62-B7B9-2D824E77E68C"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("00FD8004-A80B-4E62-B7B9-2D824E77E68C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _SequenceViewEvents
     {
         /// <summary>

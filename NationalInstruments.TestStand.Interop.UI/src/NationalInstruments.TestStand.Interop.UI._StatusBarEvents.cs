@@ -8,7 +8,7 @@ namespace NationalInstruments.TestStand.Interop.UI
     /// Dispatch-only event interface for the status bar; the Guid and DispIds must match the
     /// control's type library for events to arrive.
     /// </summary>
-    [ComImport, Guid("E605428D-EB10-4DAE-B6A3-52173E45EA5F"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("E605428D-EB10-4DAE-B6A3-52173E45EA5F"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _StatusBarEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-605)]

@@ -8,7 +8,7 @@ namespace NationalInstruments.TestStand.Interop.UI
     /// Dispatch-only event interface for the variables view; it carries a smaller set of events
     /// than the sequence view.
     /// </summary>
-    [ComImport, Guid("53456B04-11FA-4127-A941-626C0BA61C95"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("53456B04-11FA-4127-A941-626C0BA61C95"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _VariablesViewEvents
     {
         /// <summary>

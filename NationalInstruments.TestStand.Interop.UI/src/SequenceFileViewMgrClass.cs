@@ -9,11 +9,11 @@ namespace NationalInstruments.TestStand.Interop.UI
     
     
     /// <summary>
-    /// TypeLibType flag 2 marks the coclass as creatable. Because the class is ComImport, the
+    /// TypeLibType flag FCanCreate marks the coclass as creatable. Because the class is ComImport, the
     /// runtime creates the COM object behind it, and every extern InternalCall member here is
     /// forwarded to that object.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("000B3658-D95B-4A86-9F36-144E104FB691")]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("NationalInstruments.TestStand.Interop.UI._SequenceFileViewMgrEvents\0\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -198,7 +198,7 @@ namespace NationalInstruments.TestStand.Interop.UI
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("716AAE6D-648D-490D-9B7E-A46BA1282A9A")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface SequenceFiles : System.Collections.IEnumerable {
         
         /// <summary>
@@ -239,7 +239,7 @@ namespace NationalInstruments.TestStand.Interop.UI
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("1E2BCC77-7D62-4906-ABB8-2B7BCBEF441C")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface SeqViewColumns : System.Collections.IEnumerable {
         
         /// <summary>
@@ -311,7 +311,7 @@ namespace NationalInstruments.TestStand.Interop.UI
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("EAB745C9-31BE-48EA-9725-B0404628ADCD")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface SeqViewColumn {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -497,7 +497,7 @@ namespace NationalInstruments.TestStand.Interop.UI
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("NationalInstruments.TestStand.Interop.UI._SequenceViewEvents\0\0")]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("E7C507AB-84B7-4EE4-9EB9-24FF67F2973C")]
     public class SequenceViewClass : ISequenceView, SequenceView, _SequenceViewEvents_Event {
         

@@ -1,14 +1,14 @@
 namespace NationalInstruments.TestStand.Interop.UI
 {
     /// <summary>
-    /// Dispatch-only source interface (InterfaceType 2 is InterfaceIsIDispatch) describing the
+    /// Dispatch-only source interface (InterfaceIsIDispatch) describing the
     /// events the report view fires; the GUID must match the control's type library exactly, or the
     /// connection point will not accept the sink.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("48BA0500-4240-4D0D-B035-492F5FC55E6B")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _ReportViewEvents
     {
         
@@ -54,8 +54,8 @@ namespace NationalInstruments.TestStand.Interop.UI
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("A6FA998D-98EF-11D2-93B7-00A02411EBE6")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _ListBoxEvents
     {
         
@@ -214,8 +214,8 @@ namespace NationalInstruments.TestStand.Interop.UI
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("AB3BA461-DE0C-4411-BC41-32E77802780C")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _ListBarEvents
     {
         
@@ -339,8 +339,8 @@ namespace NationalInstruments.TestStand.Interop.UI
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("868BF492-2C67-497C-8B53-9F5407C77236")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _SequenceFileViewMgrEvents
     {
         

@@ -7,11 +7,11 @@ namespace NationalInstruments.TestStand.Interop.UI
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch-only event interface (InterfaceType 2 is ComInterfaceType.InterfaceIsIDispatch):
+    /// Dispatch-only event interface:
     /// the engine calls each member by its DispId, not by vtable slot, so member order here does
     /// not matter but every DispId must stay exactly as declared or events reach the wrong handler.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("40D0B561-B231-4A3C-80B8-0F4F0B76B18C"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("40D0B561-B231-4A3C-80B8-0F4F0B76B18C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _ApplicationMgrEvents
     {
         /// <summary>
@@ -25,10 +25,10 @@ namespace NationalInstruments.TestStand.Interop.UI
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(7)]
         void SequenceFileOpened([In, MarshalAs(UnmanagedType.Interface)] SequenceFile file, [In] bool alreadyLoaded);
         /// <summary>
-        /// TypeLibFunc 0x40 is FHidden, so this member is hidden from type-library browsers but
+        /// TypeLibFunc FHidden means this member is hidden from type-library browsers but
         /// still dispatched by its DispId.
         /// </summary>
-        [DispId(8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(8), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SequenceFileClosed([In, MarshalAs(UnmanagedType.BStr)] string pathName);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(9)]
         void UserChanged([In, MarshalAs(UnmanagedType.Interface)] User user);
@@ -93,7 +93,7 @@ namespace NationalInstruments.TestStand.Interop.UI
         /// </summary>
         [DispId(40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void QueryReloadSequenceFile([In, MarshalAs(UnmanagedType.Interface)] SequenceFile file, [In, Out] ref QueryReloadSequenceFileOptions opt);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x29)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x29)]
         void ProcessUserCommands([In, MarshalAs(UnmanagedType.Interface)] Strings cmds);
         [DispId(0x2a), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void EditModeChanged();
