@@ -338,7 +338,7 @@ namespace NationalInstruments.TestStand.Interop.API
         /// </summary>
         [DispIdAttribute(4)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        bool Load([InAttribute()] [OptionalAttribute()] [DefaultParameterValueAttribute(((int)(0)))] int loadOptions, [InAttribute()] [Optional()] [MarshalAsAttribute(UnmanagedType.Struct)] object sequenceContextParam);
+        bool Load([InAttribute()] [OptionalAttribute()] [DefaultParameterValueAttribute(0)] int loadOptions, [InAttribute()] [Optional()] [MarshalAsAttribute(UnmanagedType.Struct)] object sequenceContextParam);
         
         [DispIdAttribute(5)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]

@@ -265,7 +265,7 @@ namespace NationalInstruments.TestStand.Interop.API
     /// </summary>
     [DispId(13)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    bool LoadModules([In(), Optional()] [DefaultParameterValue(((int)(0)))] int loadOptions, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object sequenceContextParam);
+    bool LoadModules([In(), Optional()] [DefaultParameterValue(0)] int loadOptions, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object sequenceContextParam);
     
     /// <summary>
     /// Cast the object as PropertyObjectFile. Use this method to get to the other
