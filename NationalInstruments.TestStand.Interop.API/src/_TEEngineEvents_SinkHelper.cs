@@ -26,12 +26,12 @@ namespace NationalInstruments.TestStand.Interop.API {
         /// </summary>
         public int m_dwCookie;
         
-        public void UIMessageEvent(UIMessage a) {
+        public void UIMessageEvent(UIMessage msg) {
 
             // Advise runs before the delegate is set, so the engine may call in while it is still
             // null.
             if ((m_UIMessageEventDelegate != null)) {
-                m_UIMessageEventDelegate(a);
+                m_UIMessageEventDelegate(msg);
             }
         }
         

@@ -68,147 +68,147 @@ namespace NationalInstruments.TestStand.Interop.UI
 			}
 		}
 		/// <summary>
-		/// Parameter b is passed by ref so that the callback's value goes back to the event source.
-		/// If no callback is set, b is returned exactly as it came in, so the caller's default
+		/// Parameter cancel is passed by ref so that the callback's value goes back to the event source.
+		/// If no callback is set, cancel is returned exactly as it came in, so the caller's default
 		/// decides the outcome.
 		/// </summary>
-		public void UIMessageEvent(UIMessage a, ref bool b)
+		public void UIMessageEvent(UIMessage uiMsg, ref bool cancel)
 		{
 			if (m_UIMessageEventDelegate != null)
 			{
-				m_UIMessageEventDelegate(a, ref b);
+				m_UIMessageEventDelegate(uiMsg, ref cancel);
 				return;
 			}
 		}
-		public void SequenceFileOpened(SequenceFile a, bool b)
+		public void SequenceFileOpened(SequenceFile file, bool alreadyLoaded)
 		{
 			if (m_SequenceFileOpenedDelegate != null)
 			{
-				m_SequenceFileOpenedDelegate(a, b);
+				m_SequenceFileOpenedDelegate(file, alreadyLoaded);
 				return;
 			}
 		}
-		public void SequenceFileClosed(string a)
+		public void SequenceFileClosed(string pathName)
 		{
 			if (m_SequenceFileClosedDelegate != null)
 			{
-				m_SequenceFileClosedDelegate(a);
+				m_SequenceFileClosedDelegate(pathName);
 				return;
 			}
 		}
-		public void UserChanged(User a)
+		public void UserChanged(User user)
 		{
 			if (m_UserChangedDelegate != null)
 			{
-				m_UserChangedDelegate(a);
+				m_UserChangedDelegate(user);
 				return;
 			}
 		}
-		public void Wait(bool a)
+		public void Wait(bool showWait)
 		{
 			if (m_WaitDelegate != null)
 			{
-				m_WaitDelegate(a);
+				m_WaitDelegate(showWait);
 				return;
 			}
 		}
-		public void ReportError(int a, string b)
+		public void ReportError(int errorCode, string errorMessage)
 		{
 			if (m_ReportErrorDelegate != null)
 			{
-				m_ReportErrorDelegate(a, b);
+				m_ReportErrorDelegate(errorCode, errorMessage);
 				return;
 			}
 		}
 		/// <summary>
-		/// b is returned through ref. With no callback set, it keeps the value the source passed
+		/// cancel is returned through ref. With no callback set, it keeps the value the source passed
 		/// in, so the command goes ahead or stops according to that default.
 		/// </summary>
-		public void PreCommandExecute(Command a, ref bool b)
+		public void PreCommandExecute(Command Command, ref bool cancel)
 		{
 			if (m_PreCommandExecuteDelegate != null)
 			{
-				m_PreCommandExecuteDelegate(a, ref b);
+				m_PreCommandExecuteDelegate(Command, ref cancel);
 				return;
 			}
 		}
-		public void PostCommandExecute(Command a)
+		public void PostCommandExecute(Command Command)
 		{
 			if (m_PostCommandExecuteDelegate != null)
 			{
-				m_PostCommandExecuteDelegate(a);
+				m_PostCommandExecuteDelegate(Command);
 				return;
 			}
 		}
 		/// <summary>
-		/// The QueryCloseExecutionOptions value in c is written back to the source. If no callback
+		/// The QueryCloseExecutionOptions value in opt is written back to the source. If no callback
 		/// is set, the source's own starting option stays in effect.
 		/// </summary>
-		public void QueryCloseExecution(Execution a, ExecutionRunStates b, ref QueryCloseExecutionOptions c)
+		public void QueryCloseExecution(Execution exec, ExecutionRunStates RunState, ref QueryCloseExecutionOptions opt)
 		{
 			if (m_QueryCloseExecutionDelegate != null)
 			{
-				m_QueryCloseExecutionDelegate(a, b, ref c);
+				m_QueryCloseExecutionDelegate(exec, RunState, ref opt);
 				return;
 			}
 		}
-		public void ExecutionClosed(Execution a)
+		public void ExecutionClosed(Execution exec)
 		{
 			if (m_ExecutionClosedDelegate != null)
 			{
-				m_ExecutionClosedDelegate(a);
+				m_ExecutionClosedDelegate(exec);
 				return;
 			}
 		}
-		public void QueryCloseSequenceFile(SequenceFile a, ref bool b)
+		public void QueryCloseSequenceFile(SequenceFile file, ref bool cancel)
 		{
 			if (m_QueryCloseSequenceFileDelegate != null)
 			{
-				m_QueryCloseSequenceFileDelegate(a, ref b);
+				m_QueryCloseSequenceFileDelegate(file, ref cancel);
 				return;
 			}
 		}
 		/// <summary>
-		/// The QueryShutdownOptions value in a is returned through ref. When no callback is set,
+		/// The QueryShutdownOptions value in opt is returned through ref. When no callback is set,
 		/// shutdown continues according to whatever option the source supplied.
 		/// </summary>
-		public void QueryShutdown(ref QueryShutdownOptions a)
+		public void QueryShutdown(ref QueryShutdownOptions opt)
 		{
 			if (m_QueryShutdownDelegate != null)
 			{
-				m_QueryShutdownDelegate(ref a);
+				m_QueryShutdownDelegate(ref opt);
 				return;
 			}
 		}
-		public void DisplaySequenceFile(SequenceFile a, SequenceFileDisplayReasons b)
+		public void DisplaySequenceFile(SequenceFile file, SequenceFileDisplayReasons reason)
 		{
 			if (m_DisplaySequenceFileDelegate != null)
 			{
-				m_DisplaySequenceFileDelegate(a, b);
+				m_DisplaySequenceFileDelegate(file, reason);
 				return;
 			}
 		}
-		public void DisplayExecution(Execution a, ExecutionDisplayReasons b)
+		public void DisplayExecution(Execution exec, ExecutionDisplayReasons reason)
 		{
 			if (m_DisplayExecutionDelegate != null)
 			{
-				m_DisplayExecutionDelegate(a, b);
+				m_DisplayExecutionDelegate(exec, reason);
 				return;
 			}
 		}
-		public void DisplayReport(Execution a)
+		public void DisplayReport(Execution exec)
 		{
 			if (m_DisplayReportDelegate != null)
 			{
-				m_DisplayReportDelegate(a);
+				m_DisplayReportDelegate(exec);
 				return;
 			}
 		}
-		public void AfterUIMessageEvent(UIMessage a)
+		public void AfterUIMessageEvent(UIMessage uiMsg)
 		{
 			if (m_AfterUIMessageEventDelegate != null)
 			{
-				m_AfterUIMessageEventDelegate(a);
+				m_AfterUIMessageEventDelegate(uiMsg);
 				return;
 			}
 		}
@@ -228,75 +228,75 @@ namespace NationalInstruments.TestStand.Interop.UI
 				return;
 			}
 		}
-		public void StartExecution(Execution a, NationalInstruments.TestStand.Interop.API.Thread b, bool c)
+		public void StartExecution(Execution exec, NationalInstruments.TestStand.Interop.API.Thread thrd, bool initiallyHidden)
 		{
 			if (m_StartExecutionDelegate != null)
 			{
-				m_StartExecutionDelegate(a, b, c);
+				m_StartExecutionDelegate(exec, thrd, initiallyHidden);
 				return;
 			}
 		}
-		public void EndExecution(Execution a)
+		public void EndExecution(Execution exec)
 		{
 			if (m_EndExecutionDelegate != null)
 			{
-				m_EndExecutionDelegate(a);
+				m_EndExecutionDelegate(exec);
 				return;
 			}
 		}
 		/// <summary>
-		/// Both c and d are ref flags that only the callback can change. If no callback is set,
-		/// each is returned with the value the source passed in.
+		/// Both showDialog and BreakExecution are ref flags that only the callback can change. If no
+		/// callback is set, each is returned with the value the source passed in.
 		/// </summary>
-		public void BreakOnRunTimeError(Execution a, NationalInstruments.TestStand.Interop.API.Thread b, ref bool c, ref bool d)
+		public void BreakOnRunTimeError(Execution exec, NationalInstruments.TestStand.Interop.API.Thread initiatingThread, ref bool showDialog, ref bool BreakExecution)
 		{
 			if (m_BreakOnRunTimeErrorDelegate != null)
 			{
-				m_BreakOnRunTimeErrorDelegate(a, b, ref c, ref d);
+				m_BreakOnRunTimeErrorDelegate(exec, initiatingThread, ref showDialog, ref BreakExecution);
 				return;
 			}
 		}
-		public void UserMessage(UIMessage a)
+		public void UserMessage(UIMessage uiMsg)
 		{
 			if (m_UserMessageDelegate != null)
 			{
-				m_UserMessageDelegate(a);
+				m_UserMessageDelegate(uiMsg);
 				return;
 			}
 		}
-		public void RefreshWindows(object a)
+		public void RefreshWindows(object activeXData)
 		{
 			if (m_RefreshWindowsDelegate != null)
 			{
-				m_RefreshWindowsDelegate(a);
+				m_RefreshWindowsDelegate(activeXData);
 				return;
 			}
 		}
-		public void Break(Execution a)
+		public void Break(Execution exec)
 		{
 			if (m_BreakDelegate != null)
 			{
-				m_BreakDelegate(a);
+				m_BreakDelegate(exec);
 				return;
 			}
 		}
 		/// <summary>
-		/// The QueryReloadSequenceFileOptions value in b is written back to the source. If no
+		/// The QueryReloadSequenceFileOptions value in opt is written back to the source. If no
 		/// callback is set, the source's initial option is the one that applies.
 		/// </summary>
-		public void QueryReloadSequenceFile(SequenceFile a, ref QueryReloadSequenceFileOptions b)
+		public void QueryReloadSequenceFile(SequenceFile file, ref QueryReloadSequenceFileOptions opt)
 		{
 			if (m_QueryReloadSequenceFileDelegate != null)
 			{
-				m_QueryReloadSequenceFileDelegate(a, ref b);
+				m_QueryReloadSequenceFileDelegate(file, ref opt);
 				return;
 			}
 		}
-		public void ProcessUserCommands(ni_UISupport.Strings a)
+		public void ProcessUserCommands(ni_UISupport.Strings cmds)
 		{
 			if (m_ProcessUserCommandsDelegate != null)
 			{
-				m_ProcessUserCommandsDelegate(a);
+				m_ProcessUserCommandsDelegate(cmds);
 				return;
 			}
 		}
@@ -309,78 +309,78 @@ namespace NationalInstruments.TestStand.Interop.UI
 			}
 		}
 		/// <summary>
-		/// The ref values c, d and e carry results back to the source. If no callback is set, all
-		/// three are returned with the values they came in with.
+		/// The ref values currentArgument, errorProcessing and errorMessage carry results
+		/// back to the source. If no callback is set, all three are returned with the values they came in with.
 		/// </summary>
-		public void ProcessUserCommandLineArguments(bool a, ni_UISupport.Strings b, ref int c, ref ProcessCommandLineErrors d, ref string e)
+		public void ProcessUserCommandLineArguments(bool processCommand, ni_UISupport.Strings arguments, ref int currentArgument, ref ProcessCommandLineErrors errorProcessing, ref string errorMessage)
 		{
 			if (m_ProcessUserCommandLineArgumentsDelegate != null)
 			{
-				m_ProcessUserCommandLineArgumentsDelegate(a, b, ref c, ref d, ref e);
+				m_ProcessUserCommandLineArgumentsDelegate(processCommand, arguments, ref currentArgument, ref errorProcessing, ref errorMessage);
 				return;
 			}
 		}
 		/// <summary>
-		/// c and d are returned through ref. If no callback is set, they keep the values the source
-		/// supplied, so whether the edit is allowed comes from the source's defaults.
+		/// canEditValue and editDenialReasons are returned through ref. If no callback is set, they keep
+		/// the values the source supplied, so whether the edit is allowed comes from the source's defaults.
 		/// </summary>
-		public void CanEdit(PropertyObjectFile a, EditKinds b, ref bool c, ref int d)
+		public void CanEdit(PropertyObjectFile editedFile, EditKinds editKind, ref bool canEditValue, ref int editDenialReasons)
 		{
 			if (m_CanEditDelegate != null)
 			{
-				m_CanEditDelegate(a, b, ref c, ref d);
+				m_CanEditDelegate(editedFile, editKind, ref canEditValue, ref editDenialReasons);
 				return;
 			}
 		}
 		/// <summary>
-		/// d and e are returned through ref. If no callback is set, the source's starting values
+		/// cancel and editDenialReasons are returned through ref. If no callback is set, the source's starting values
 		/// stand.
 		/// </summary>
-		public void BeginEdit(PropertyObjectFile a, EditKinds b, PropertyObject c, ref bool d, ref int e)
+		public void BeginEdit(PropertyObjectFile editedFile, EditKinds editKind, PropertyObject objectsToEdit, ref bool cancel, ref int editDenialReasons)
 		{
 			if (m_BeginEditDelegate != null)
 			{
-				m_BeginEditDelegate(a, b, c, ref d, ref e);
+				m_BeginEditDelegate(editedFile, editKind, objectsToEdit, ref cancel, ref editDenialReasons);
 				return;
 			}
 		}
-		public void EndEdit(PropertyObjectFile a, EditKinds b, PropertyObject c, bool d)
+		public void EndEdit(PropertyObjectFile editedFile, EditKinds editKind, PropertyObject editedObjects, bool cancelled)
 		{
 			if (m_EndEditDelegate != null)
 			{
-				m_EndEditDelegate(a, b, c, d);
+				m_EndEditDelegate(editedFile, editKind, editedObjects, cancelled);
 				return;
 			}
 		}
 		/// <summary>
-		/// b is a ref flag returned to the source. If no callback is set, the source's initial
+		/// handled is a ref flag returned to the source. If no callback is set, the source's initial
 		/// value applies.
 		/// </summary>
-		public void DropFile(string a, ref bool b)
+		public void DropFile(string file, ref bool handled)
 		{
 			if (m_DropFileDelegate != null)
 			{
-				m_DropFileDelegate(a, ref b);
+				m_DropFileDelegate(file, ref handled);
 				return;
 			}
 		}
-		public void SequenceFileClosing(SequenceFile a)
+		public void SequenceFileClosing(SequenceFile file)
 		{
 			if (m_SequenceFileClosingDelegate != null)
 			{
-				m_SequenceFileClosingDelegate(a);
+				m_SequenceFileClosingDelegate(file);
 				return;
 			}
 		}
 		/// <summary>
-		/// Five ref values (b, c, d, e, f) go back to the source. If no callback is set, every one
-		/// of them is returned unchanged from what was passed in.
+		/// Five ref values (breakExec, doNotShowAgainForExecution, doNotShowAgainForBatch, rteOption,
+		/// showDefaultDialog) go back to the source. If no callback is set, every one of them is returned unchanged from what was passed in.
 		/// </summary>
-		public void DisplayCustomRunTimeErrorDialog(SequenceContext a, ref bool b, ref bool c, ref bool d, ref int e, ref bool f)
+		public void DisplayCustomRunTimeErrorDialog(SequenceContext ctxt, ref bool breakExec, ref bool doNotShowAgainForExecution, ref bool doNotShowAgainForBatch, ref int rteOption, ref bool showDefaultDialog)
 		{
 			if (m_DisplayCustomRunTimeErrorDialogDelegate != null)
 			{
-				m_DisplayCustomRunTimeErrorDialogDelegate(a, ref b, ref c, ref d, ref e, ref f);
+				m_DisplayCustomRunTimeErrorDialogDelegate(ctxt, ref breakExec, ref doNotShowAgainForExecution, ref doNotShowAgainForBatch, ref rteOption, ref showDefaultDialog);
 				return;
 			}
 		}

@@ -46,65 +46,65 @@ namespace NationalInstruments.TestStand.Interop.UI
             }
         }
 
-        public void ConnectionActivity(ConnectionActivityTypes a)
+        public void ConnectionActivity(ConnectionActivityTypes activity)
         {
             if (m_ConnectionActivityDelegate != null)
             {
-                m_ConnectionActivityDelegate(a);
+                m_ConnectionActivityDelegate(activity);
             }
         }
 
         /// <summary>
         /// The key code is passed by ref, so the handler's change goes back to the COM caller.
         /// </summary>
-        public void KeyDown(ref short a, short b)
+        public void KeyDown(ref short keyCode, short shift)
         {
             if (m_KeyDownDelegate != null)
             {
-                m_KeyDownDelegate(ref a, b);
+                m_KeyDownDelegate(ref keyCode, shift);
             }
         }
 
         /// <summary>
         /// The same by-ref rule as KeyDown applies to the character.
         /// </summary>
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short keyAscii)
         {
             if (m_KeyPressDelegate != null)
             {
-                m_KeyPressDelegate(ref a);
+                m_KeyPressDelegate(ref keyAscii);
             }
         }
 
-        public void KeyUp(short a, short b)
+        public void KeyUp(short keyCode, short shift)
         {
             if (m_KeyUpDelegate != null)
             {
-                m_KeyUpDelegate(a, b);
+                m_KeyUpDelegate(keyCode, shift);
             }
         }
 
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short btn, short shift, int x, int y)
         {
             if (m_MouseDownDelegate != null)
             {
-                m_MouseDownDelegate(a, b, c, d);
+                m_MouseDownDelegate(btn, shift, x, y);
             }
         }
 
-        public void MouseMove(short a, short b, int c, int d)
+        public void MouseMove(short btn, short shift, int x, int y)
         {
             if (m_MouseMoveDelegate != null)
             {
-                m_MouseMoveDelegate(a, b, c, d);
+                m_MouseMoveDelegate(btn, shift, x, y);
             }
         }
 
-        public void MouseUp(short a, short b, int c, int d)
+        public void MouseUp(short btn, short shift, int x, int y)
         {
             if (m_MouseUpDelegate != null)
             {
-                m_MouseUpDelegate(a, b, c, d);
+                m_MouseUpDelegate(btn, shift, x, y);
             }
         }
     }

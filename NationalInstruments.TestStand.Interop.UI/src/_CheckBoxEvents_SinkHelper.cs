@@ -27,47 +27,47 @@ namespace NationalInstruments.TestStand.Interop.UI
         }
 
         /// <summary>
-        /// a is passed by reference, so a value the handler assigns goes back to the control.
+        /// keyCode is passed by reference, so a value the handler assigns goes back to the control.
         /// </summary>
-        public void KeyDown(ref short a, short b)
+        public void KeyDown(ref short keyCode, short shift)
         {
-            if (m_KeyDownDelegate != null) m_KeyDownDelegate(ref a, b);
+            if (m_KeyDownDelegate != null) m_KeyDownDelegate(ref keyCode, shift);
         }
 
         /// <summary>
-        /// As with KeyDown, a change the handler makes to a is returned to the control.
+        /// As with KeyDown, a change the handler makes to keyAscii is returned to the control.
         /// </summary>
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short keyAscii)
         {
-            if (m_KeyPressDelegate != null) m_KeyPressDelegate(ref a);
+            if (m_KeyPressDelegate != null) m_KeyPressDelegate(ref keyAscii);
         }
 
-        public void KeyUp(short a, short b)
+        public void KeyUp(short keyCode, short shift)
         {
-            if (m_KeyUpDelegate != null) m_KeyUpDelegate(a, b);
+            if (m_KeyUpDelegate != null) m_KeyUpDelegate(keyCode, shift);
         }
 
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short btn, short shift, int x, int y)
         {
-            if (m_MouseDownDelegate != null) m_MouseDownDelegate(a, b, c, d);
+            if (m_MouseDownDelegate != null) m_MouseDownDelegate(btn, shift, x, y);
         }
 
-        public void MouseMove(short a, short b, int c, int d)
+        public void MouseMove(short btn, short shift, int x, int y)
         {
-            if (m_MouseMoveDelegate != null) m_MouseMoveDelegate(a, b, c, d);
+            if (m_MouseMoveDelegate != null) m_MouseMoveDelegate(btn, shift, x, y);
         }
 
-        public void MouseUp(short a, short b, int c, int d)
+        public void MouseUp(short btn, short shift, int x, int y)
         {
-            if (m_MouseUpDelegate != null) m_MouseUpDelegate(a, b, c, d);
+            if (m_MouseUpDelegate != null) m_MouseUpDelegate(btn, shift, x, y);
         }
 
         /// <summary>
         /// Unlike the list bar event, this one carries only the activity type.
         /// </summary>
-        public void ConnectionActivity(ConnectionActivityTypes a)
+        public void ConnectionActivity(ConnectionActivityTypes activity)
         {
-            if (m_ConnectionActivityDelegate != null) m_ConnectionActivityDelegate(a);
+            if (m_ConnectionActivityDelegate != null) m_ConnectionActivityDelegate(activity);
         }
 
         /// <summary>

@@ -32,22 +32,22 @@ namespace NationalInstruments.TestStand.Interop.UI
         /// <summary>
         /// The ref argument carries any change the handler makes back to the event source.
         /// </summary>
-        public void KeyDown(ref short a, short b)
+        public void KeyDown(ref short keyCode, short shift)
         {
             if (null != m_KeyDownDelegate)
-                m_KeyDownDelegate(ref a, b);
+                m_KeyDownDelegate(ref keyCode, shift);
         }
 
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short keyAscii)
         {
             if (null != m_KeyPressDelegate)
-                m_KeyPressDelegate(ref a);
+                m_KeyPressDelegate(ref keyAscii);
         }
 
-        public void KeyUp(short a, short b)
+        public void KeyUp(short keyCode, short shift)
         {
             if (null != m_KeyUpDelegate)
-                m_KeyUpDelegate(a, b);
+                m_KeyUpDelegate(keyCode, shift);
         }
 
         public void Change()
@@ -62,10 +62,10 @@ namespace NationalInstruments.TestStand.Interop.UI
                 m_DropDownDelegate();
         }
 
-        public void ConnectionActivity(ConnectionActivityTypes a)
+        public void ConnectionActivity(ConnectionActivityTypes activity)
         {
             if (null != m_ConnectionActivityDelegate)
-                m_ConnectionActivityDelegate(a);
+                m_ConnectionActivityDelegate(activity);
         }
 
         internal _ComboBoxEvents_SinkHelper()

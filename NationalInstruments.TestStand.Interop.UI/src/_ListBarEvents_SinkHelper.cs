@@ -29,37 +29,37 @@ namespace NationalInstruments.TestStand.Interop.UI
         /// </summary>
         public int m_dwCookie;
 
-        public void CursorMoved(int a)
+        public void CursorMoved(int itemIdx)
         {
-            if (m_CursorMovedDelegate != null) m_CursorMovedDelegate(a);
+            if (m_CursorMovedDelegate != null) m_CursorMovedDelegate(itemIdx);
         }
 
-        public void CurPageChanged(int a)
+        public void CurPageChanged(int CurrentPage)
         {
-            if (m_CurPageChangedDelegate != null) m_CurPageChangedDelegate(a);
+            if (m_CurPageChangedDelegate != null) m_CurPageChangedDelegate(CurrentPage);
         }
 
         /// <summary>
-        /// a is passed by reference, so a value the handler assigns is returned to the control.
+        /// keyCode is passed by reference, so a value the handler assigns is returned to the control.
         /// </summary>
-        public void KeyDown(ref short a, short b)
+        public void KeyDown(ref short keyCode, short shift)
         {
-            if (m_KeyDownDelegate != null) m_KeyDownDelegate(ref a, b);
+            if (m_KeyDownDelegate != null) m_KeyDownDelegate(ref keyCode, shift);
         }
 
-        public void MouseMove(short a, short b, int c, int d)
+        public void MouseMove(short btn, short shift, int x, int y)
         {
-            if (m_MouseMoveDelegate != null) m_MouseMoveDelegate(a, b, c, d);
+            if (m_MouseMoveDelegate != null) m_MouseMoveDelegate(btn, shift, x, y);
         }
 
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short btn, short shift, int x, int y)
         {
-            if (m_MouseDownDelegate != null) m_MouseDownDelegate(a, b, c, d);
+            if (m_MouseDownDelegate != null) m_MouseDownDelegate(btn, shift, x, y);
         }
 
-        public void MouseUp(short a, short b, int c, int d)
+        public void MouseUp(short btn, short shift, int x, int y)
         {
-            if (m_MouseUpDelegate != null) m_MouseUpDelegate(a, b, c, d);
+            if (m_MouseUpDelegate != null) m_MouseUpDelegate(btn, shift, x, y);
         }
 
         public void DblClick()
@@ -67,19 +67,19 @@ namespace NationalInstruments.TestStand.Interop.UI
             if (m_DblClickDelegate != null) m_DblClickDelegate();
         }
 
-        public void CreateContextMenu(int a, int b, int c)
+        public void CreateContextMenu(int menuHandle, int x, int y)
         {
-            if (m_CreateContextMenuDelegate != null) m_CreateContextMenuDelegate(a, b, c);
+            if (m_CreateContextMenuDelegate != null) m_CreateContextMenuDelegate(menuHandle, x, y);
         }
 
-        public void BorderDragged(int a, int b, int c, int d, int e, bool f)
+        public void BorderDragged(int bordersChanged, int newX, int newY, int newWidth, int newHeight, bool finalResize)
         {
-            if (m_BorderDraggedDelegate != null) m_BorderDraggedDelegate(a, b, c, d, e, f);
+            if (m_BorderDraggedDelegate != null) m_BorderDraggedDelegate(bordersChanged, newX, newY, newWidth, newHeight, finalResize);
         }
 
-        public void ConnectionActivity(ConnectionActivityTypes a, int b)
+        public void ConnectionActivity(ConnectionActivityTypes activity, int pageIndex)
         {
-            if (m_ConnectionActivityDelegate != null) m_ConnectionActivityDelegate(a, b);
+            if (m_ConnectionActivityDelegate != null) m_ConnectionActivityDelegate(activity, pageIndex);
         }
 
         /// <summary>

@@ -63,11 +63,11 @@ namespace NationalInstruments.TestStand.Interop.UI
         /// helper receives every callback, so a helper registered for another event ignores this
         /// one.
         /// </summary>
-        public void BorderDragged(int a, int b, int c, int d, int e, bool f)
+        public void BorderDragged(int bordersChanged, int newX, int newY, int newWidth, int newHeight, bool finalResize)
         {
             if (m_BorderDraggedDelegate != null)
             {
-                m_BorderDraggedDelegate(a, b, c, d, e, f);
+                m_BorderDraggedDelegate(bordersChanged, newX, newY, newWidth, newHeight, finalResize);
             }
         }
 
@@ -87,19 +87,19 @@ namespace NationalInstruments.TestStand.Interop.UI
             }
         }
 
-        public void ConnectionActivity(ConnectionActivityTypes a)
+        public void ConnectionActivity(ConnectionActivityTypes activity)
         {
             if (m_ConnectionActivityDelegate != null)
             {
-                m_ConnectionActivityDelegate(a);
+                m_ConnectionActivityDelegate(activity);
             }
         }
 
-        public void CreateContextMenu(int a, int b, int c)
+        public void CreateContextMenu(int menuHandle, int x, int y)
         {
             if (m_CreateContextMenuDelegate != null)
             {
-                m_CreateContextMenuDelegate(a, b, c);
+                m_CreateContextMenuDelegate(menuHandle, x, y);
             }
         }
 
@@ -115,11 +115,11 @@ namespace NationalInstruments.TestStand.Interop.UI
         /// The key code is passed by ref, so a value the handler writes back reaches the COM caller
         /// once the call returns.
         /// </summary>
-        public void KeyDown(ref short a, short b)
+        public void KeyDown(ref short keyCode, short shift)
         {
             if (m_KeyDownDelegate != null)
             {
-                m_KeyDownDelegate(ref a, b);
+                m_KeyDownDelegate(ref keyCode, shift);
             }
         }
 
@@ -127,43 +127,43 @@ namespace NationalInstruments.TestStand.Interop.UI
         /// The same by-ref rule as KeyDown applies: the handler can change the character the
         /// control sees.
         /// </summary>
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short keyAscii)
         {
             if (m_KeyPressDelegate != null)
             {
-                m_KeyPressDelegate(ref a);
+                m_KeyPressDelegate(ref keyAscii);
             }
         }
 
-        public void KeyUp(short a, short b)
+        public void KeyUp(short keyCode, short shift)
         {
             if (m_KeyUpDelegate != null)
             {
-                m_KeyUpDelegate(a, b);
+                m_KeyUpDelegate(keyCode, shift);
             }
         }
 
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short btn, short shift, int x, int y)
         {
             if (m_MouseDownDelegate != null)
             {
-                m_MouseDownDelegate(a, b, c, d);
+                m_MouseDownDelegate(btn, shift, x, y);
             }
         }
 
-        public void MouseMove(short a, short b, int c, int d)
+        public void MouseMove(short btn, short shift, int x, int y)
         {
             if (m_MouseMoveDelegate != null)
             {
-                m_MouseMoveDelegate(a, b, c, d);
+                m_MouseMoveDelegate(btn, shift, x, y);
             }
         }
 
-        public void MouseUp(short a, short b, int c, int d)
+        public void MouseUp(short btn, short shift, int x, int y)
         {
             if (m_MouseUpDelegate != null)
             {
-                m_MouseUpDelegate(a, b, c, d);
+                m_MouseUpDelegate(btn, shift, x, y);
             }
         }
     }
