@@ -61,20 +61,6 @@ namespace NationalInstruments.TestStand.Interop.API
 		PropertyObject AsPropertyObject();
 
 		/// <summary>
-		/// Declared between AsPropertyObject and LoadModuleEx, so its getter takes the vtable slot
-		/// between them; moving it shifts the slot of LoadModuleEx even though the dispatch IDs
-		/// stay the same.
-		/// </summary>
-		[DispId(40)]
-		int ExecutorType
-		{
-			// Only a getter exists, under dispatch ID 40; the integer passes across COM without
-			// extra marshaling.
-			[MethodImpl(MethodImplOptions.InternalCall)][DispId(40)]
-			get;
-		}
-
-		/// <summary>
 		/// Loads the given sequence file into memory using the specified options.
 		/// TestStand reference counts sequence files in memory and only unloads a file from memory when the reference
 		/// count reaches zero.&nbsp; The old-style sequence API also performs reference counts, so both APIs can be mixed.
@@ -87,5 +73,18 @@ namespace NationalInstruments.TestStand.Interop.API
 			[In]
 			int loadOptions
 		);
+
+		/// <summary>
+		/// Declared after LoadModuleEx, so its getter takes the last vtable slot; declaring it
+		/// earlier shifts the slot of every later member even though the dispatch IDs stay the same.
+		/// </summary>
+		[DispId(40)]
+		int ExecutorType
+		{
+			// Only a getter exists, under dispatch ID 40; the integer passes across COM without
+			// extra marshaling.
+			[MethodImpl(MethodImplOptions.InternalCall)][DispId(40)]
+			get;
+		}
 	}
 }

@@ -1,8 +1,7 @@
 namespace NationalInstruments.TestStand.Interop.API
 {
 	/// <summary>
-	/// Flags held as int constants for combining with bitwise OR. RecognizeIncompleteExpression is
-	/// 3, which shares bit 1 with PreserveComments.
+	/// Flags held as int constants for combining with bitwise OR; each option is a bit of its own.
 	/// </summary>
 	public abstract class TokenizeOptions
 	{
@@ -11,7 +10,7 @@ namespace NationalInstruments.TestStand.Interop.API
 		
 		public const int TokenizeOption_PreserveComments = 1;
 		
-		public const int TokenizeOption_RecognizeIncompleteExpression = 3;
+		public const int TokenizeOption_RecognizeIncompleteExpression = 2;
 		
 		public const int TokenizeOption_RecognizeCPPIdentifiers = 4;
 	}
